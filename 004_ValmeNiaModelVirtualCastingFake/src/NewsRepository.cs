@@ -10,6 +10,7 @@ namespace ValmeNia.ModelVirtualCasting.Fake
     using ValmeNia.ModelVirtualCasting.Parts;
     using System.ComponentModel.Composition;
     using System.Diagnostics.Contracts;
+    using ValmeNia.ModelVirtualCasting.Cache.Repositories;
     
     /// <summary>
     /// Fake part; NonShared gives each import its own list of ten items.
@@ -71,6 +72,7 @@ namespace ValmeNia.ModelVirtualCasting.Fake
         /// Newest first, then at most number items: 3 gives IDs 10, 9, 8. Zero or a negative value
         /// yields an empty list; more than ten yields all ten.
         /// </summary>
+        [CacheThis("LastNewsDTO", 300)]
         public List<ObjectModel.NewsDTO> GetLastNewsDTO(int number)
         {
             var vns = from n in List.OrderByDescending(n => n.NewsDate) 
@@ -107,6 +109,7 @@ namespace ValmeNia.ModelVirtualCasting.Fake
             return 0;
         }
 
+        [CacheThis("NewsByID", 300)]
         public ObjectModel.News GetByID(int id)
         {
             // Single throws when no item has the ID, so only 1 to 10 are valid here.
