@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Installs from Debian's packages what building and running the system needs here (run as root).
 set -euo pipefail
-packages="mono-complete"
+packages="mono-complete sqlite3"
 missing=""
 for p in $packages; do
   dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"

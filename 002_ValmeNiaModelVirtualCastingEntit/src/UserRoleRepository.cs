@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Data;
+using System.Data.Entity;
 using System.ComponentModel.Composition;
 using System.Linq.Expressions;
 using ValmeNia.ModelVirtualCasting.Common;
