@@ -10,7 +10,8 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework
     /// <summary>
     /// Entity Framework's set-up for the SQLite database (picked up because it sits in the
     /// context's assembly): the SQLite provider under both invariant names, and a factory
-    /// resolver, since the SQLite connection names no provider factory of its own.
+    /// resolver, since the SQLite connection names no provider factory of its own. The database is
+    /// made by the scripts in Database/, so no initializer runs.
     /// </summary>
     public class SQLiteConfiguration : DbConfiguration
     {
@@ -22,6 +23,7 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework
             SetProviderServices("System.Data.SQLite", services);
             SetProviderServices("System.Data.SQLite.EF6", services);
             SetProviderFactoryResolver(new FactoryResolver());
+            SetDatabaseInitializer<ModelVirtualCastingEntities>(null);
         }
 
         class FactoryResolver : IDbProviderFactoryResolver

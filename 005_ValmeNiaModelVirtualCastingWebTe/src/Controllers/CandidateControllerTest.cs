@@ -8,7 +8,7 @@ namespace ValmeNia.ModelVirtualCasting.Web.Tests.Controllers
     using ValmeNia.ModelVirtualCasting.ObjectModel;
     using ValmeNia.ModelVirtualCasting.Web.Controllers;
 
-    using Rhino.Mocks;
+    using Moq;
 
     /// <summary>
     /// Tests for CandidateController.Create: a valid candidate must be inserted then submitted and
@@ -18,18 +18,16 @@ namespace ValmeNia.ModelVirtualCasting.Web.Tests.Controllers
     [TestClass]
     public class CandidateControllerTest
     {
-        private MockRepository mocks;
-        private ICandidateRepository candidateRepository;
+        private Mock<ICandidateRepository> candidateRepository;
         private CandidateController controller;
 
         [TestInitialize]
         public void Setup()
         {
-            mocks = new MockRepository();
-            // A dynamic mock accepts calls nobody set up, so the invalid-model test can assert
+            // A loose mock accepts calls nobody set up, so the invalid-model test can assert
             // afterwards that Insert and Submit were never called.
-            candidateRepository = mocks.DynamicMock<ICandidateRepository>();
-            controller = new CandidateController(candidateRepository);
+            candidateRepository = new Mock<ICandidateRepository>(MockBehavior.Loose);
+            controller = new CandidateController(candidateRepository.Object);
         }       
 
         [TestMethod]
@@ -39,21 +37,17 @@ namespace ValmeNia.ModelVirtualCasting.Web.Tests.Controllers
             RedirectToRouteResult result;
             
             // Setup Expectation
-            using (mocks.Ordered())
-            {
-                // Inside Ordered, SubmitChanges before InsertOnSubmit fails VerifyAll, so the
-                // insert must come first.
-                candidateRepository.Expect(c => c.InsertOnSubmit(newCandidate));
-                candidateRepository.Expect(c => c.SubmitChanges());
-            }
-            // Now we are going to begin testing
-            mocks.ReplayAll(); 
+            // In the sequence, SubmitChanges before InsertOnSubmit fails its setup, so the insert
+            // must come first.
+            var calls = new MockSequence();
+            candidateRepository.InSequence(calls).Setup(c => c.InsertOnSubmit(newCandidate)).Verifiable();
+            candidateRepository.InSequence(calls).Setup(c => c.SubmitChanges()).Verifiable();
 
             // Invoke the Method
             result = controller.Create(newCandidate) as RedirectToRouteResult;
 
             // Verify this was called appropriately
-            mocks.VerifyAll();
+            candidateRepository.VerifyAll();
 
             // Validate Test Results
             Assert.IsNotNull(result, "Not redirecting");
@@ -72,13 +66,11 @@ namespace ValmeNia.ModelVirtualCasting.Web.Tests.Controllers
             controller.ModelState.AddModelError("*", "Some model error");
             ViewResult result;
             
-            mocks.ReplayAll(); // Now we are going to begin testing
-            
             result = controller.Create(newCandidate) as ViewResult;
 
             Assert.IsNotNull(result, "Should return a view");
-            candidateRepository.AssertWasNotCalled(c => c.InsertOnSubmit(newCandidate));
-            candidateRepository.AssertWasNotCalled(c => c.SubmitChanges());
+            candidateRepository.Verify(c => c.InsertOnSubmit(newCandidate), Times.Never());
+            candidateRepository.Verify(c => c.SubmitChanges(), Times.Never());
 
         }
     }

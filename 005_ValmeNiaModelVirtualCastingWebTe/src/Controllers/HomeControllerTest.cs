@@ -1,7 +1,7 @@
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using ValmeNia.ModelVirtualCasting.Web.Controllers;
 using System.Web.Mvc;
-using Rhino.Mocks;
+using Moq;
 using ValmeNia.ModelVirtualCasting.Common;
 using ValmeNia.ModelVirtualCasting.Web.Models;
 using System.Linq;
@@ -14,32 +14,28 @@ namespace ValmeNia.ModelVirtualCasting.Web.Tests.Controllers
     [TestClass]
     public class HomeControllerTest
     {
-        MockRepository mocks;
-        IModelRepository modelRepository;
-        INewsRepository newsRepository;
+        Mock<IModelRepository> modelRepository;
+        Mock<INewsRepository> newsRepository;
 
         [TestInitialize]
         public void Setup()
         {
-            // Each test gets a new MockRepository, so expectations set here never carry over
-            // between tests.
-            mocks = new MockRepository();
-
-            modelRepository = mocks.DynamicMock<IModelRepository>();
-            // IgnoreArguments lets any count match; the empty result keeps Index from needing real
+            // Each test gets new mocks, so expectations set here never carry over between tests.
+            modelRepository = new Mock<IModelRepository>();
+            // It.IsAny lets any count match; the empty result keeps Index from needing real
             // models.
-            modelRepository.Expect(m => m.GetRandomModels(5)).IgnoreArguments().Return(new List<ModelDTO>() { }.AsQueryable());
+            modelRepository.Setup(m => m.GetRandomModels(It.IsAny<int>())).Returns(new List<ModelDTO>() { }.AsQueryable());
 
-            newsRepository = mocks.DynamicMock<INewsRepository>();
+            newsRepository = new Mock<INewsRepository>();
             // VerifyAll in Index_Loads_ModelsAndNews fails unless Index calls both this and
             // GetRandomModels.
-            newsRepository.Expect(n => n.GetLastNewsDTO(5)).IgnoreArguments().Return(new List<NewsDTO>());
+            newsRepository.Setup(n => n.GetLastNewsDTO(It.IsAny<int>())).Returns(new List<NewsDTO>());
 
         }
 
         private HomeController GetController()
         {
-            return new HomeController(modelRepository, newsRepository);
+            return new HomeController(modelRepository.Object, newsRepository.Object);
         }
 
      
@@ -47,10 +43,6 @@ namespace ValmeNia.ModelVirtualCasting.Web.Tests.Controllers
         public void Index_ReturnsView_WithModel()
         {
             var controller = GetController();
-
-            // Expectations only take effect after replay; without it the mocks stay in record
-            // mode.
-            mocks.ReplayAll();
 
             //Act
             var result = controller.Index() as ViewResult;
@@ -65,13 +57,12 @@ namespace ValmeNia.ModelVirtualCasting.Web.Tests.Controllers
         {
             var controller = GetController();
 
-            mocks.ReplayAll();
-
             //Act
             controller.Index();
 
             //Assert
-            mocks.VerifyAll();
+            modelRepository.VerifyAll();
+            newsRepository.VerifyAll();
         }
     }
 }

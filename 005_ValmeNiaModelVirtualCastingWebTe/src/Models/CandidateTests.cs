@@ -1,7 +1,6 @@
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using ValmeNia.ModelVirtualCasting.Web.Tests.Utils;
 using ValmeNia.ModelVirtualCasting.ObjectModel;
-using Rhino.Mocks;
 using System.ComponentModel.DataAnnotations;
 
 namespace ValmeNia.ModelVirtualCasting.Web.Tests.Models

@@ -5,7 +5,7 @@ using System.Web.Mvc;
 using System.Linq.Expressions;
 using System.Reflection;
 
-using Rhino.Mocks;
+using Moq;
 using System.Linq;
 
 namespace ValmeNia.ModelVirtualCasting.Web.Tests.Utils
@@ -22,8 +22,7 @@ namespace ValmeNia.ModelVirtualCasting.Web.Tests.Utils
             // GetType is called below, so a null model is rejected first.
             if (model == null) throw new ArgumentNullException("model");
 
-            var mocks = new MockRepository();
-            var controllerContext = mocks.Stub<ControllerContext>();
+            var controllerContext = new Mock<ControllerContext>().Object;
             // Validation runs from the model's metadata, using the stubbed context in place of a
             // real request.
             ModelValidator validator = ModelValidator.GetModelValidator(ModelMetadataProviders.Current.GetMetadataForType(() => model, model.GetType()), controllerContext);

@@ -3,7 +3,7 @@ using System.Reflection;
 using System.Web;
 using System.Web.Routing;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
-using Rhino.Mocks;
+using Moq;
 
 namespace ValmeNia.ModelVirtualCasting.Web.Tests.Utils
 {
@@ -30,20 +30,15 @@ namespace ValmeNia.ModelVirtualCasting.Web.Tests.Utils
 
         public static HttpContextBase GetTestContext(string url)
         {
-            var mocks = new MockRepository();
-
-            // A stub returns canned values for the two request members routing reads.
-            var context = mocks.Stub<HttpContextBase>();
+            // A mock returns canned values for the two request members routing reads.
+            var context = new Mock<HttpContextBase>();
 
             // Routing matches on the app-relative path, so the tested url must begin with "~/".
-            SetupResult.For(context.Request.AppRelativeCurrentExecutionFilePath).Return(url);
+            context.Setup(c => c.Request.AppRelativeCurrentExecutionFilePath).Returns(url);
             // An empty query string keeps routing from reading a null collection.
-            SetupResult.For(context.Request.QueryString).Return(new NameValueCollection());
+            context.Setup(c => c.Request.QueryString).Returns(new NameValueCollection());
 
-            // Canned values only apply after replay.
-            context.Replay();
-
-            return context;
+            return context.Object;
         }
 
         public static void AssertRoute(RouteData routeData, string controller, string action)

@@ -47,7 +47,7 @@ namespace ValmeNia.ModelVirtualCasting.Web.Controllers
             return RedirectToAction("Results", new { filter = filterString });
         }
 
-        public ActionResult Results(string filter, int? pageNumber)
+        public ActionResult Results(string filter, int? pageNumber = null)
         {
             if (!pageNumber.HasValue) pageNumber = 1;
 

@@ -1,0 +1,1 @@
+<%@ Application Inherits="ValmeNia.ModelVirtualCasting.Web.Global" Language="C#" %>
