@@ -4,7 +4,7 @@ namespace ValmeNia.ModelVirtualCasting.WP7.Services.ModelsManager {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="GetAllModelsRequest", Namespace="http://schemas.valmenia.com/ModelVirtualCasting/Services/GetAllModelsRequest")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAllModelsRequest", Namespace="http://schemas.valmenia.example/ModelVirtualCasting/Services/GetAllModelsRequest")]
     public partial class GetAllModelsRequest : object, System.ComponentModel.INotifyPropertyChanged {
 
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
@@ -42,7 +42,7 @@ namespace ValmeNia.ModelVirtualCasting.WP7.Services.ModelsManager {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="GetAllModelsResponse", Namespace="http://schemas.valmenia.com/ModelVirtualCasting/Services/GetAllModelsRespons" +
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAllModelsResponse", Namespace="http://schemas.valmenia.example/ModelVirtualCasting/Services/GetAllModelsRespons" +
         "e")]
     public partial class GetAllModelsResponse : object, System.ComponentModel.INotifyPropertyChanged {
 
@@ -96,7 +96,7 @@ namespace ValmeNia.ModelVirtualCasting.WP7.Services.ModelsManager {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Model", Namespace="http://schemas.valmenia.com/ModelVirtualCasting/Services/Model")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Model", Namespace="http://schemas.valmenia.example/ModelVirtualCasting/Services/Model")]
     public partial class Model : object, System.ComponentModel.INotifyPropertyChanged {
 
         private string EyeColorField;
@@ -239,7 +239,7 @@ namespace ValmeNia.ModelVirtualCasting.WP7.Services.ModelsManager {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Multimedia", Namespace="http://schemas.valmenia.com/ModelVirtualCasting/Services/Multimedia")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Multimedia", Namespace="http://schemas.valmenia.example/ModelVirtualCasting/Services/Multimedia")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ValmeNia.ModelVirtualCasting.WP7.Services.ModelsManager.Image))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ValmeNia.ModelVirtualCasting.WP7.Services.ModelsManager.Video))]
     public partial class Multimedia : object, System.ComponentModel.INotifyPropertyChanged {
@@ -309,19 +309,19 @@ namespace ValmeNia.ModelVirtualCasting.WP7.Services.ModelsManager {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Video", Namespace="http://schemas.valmenia.com/ModelVirtualCasting/Services/Video")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Video", Namespace="http://schemas.valmenia.example/ModelVirtualCasting/Services/Video")]
     public partial class Video : ValmeNia.ModelVirtualCasting.WP7.Services.ModelsManager.Multimedia {
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Image", Namespace="http://schemas.valmenia.com/ModelVirtualCasting/Services/Image")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Image", Namespace="http://schemas.valmenia.example/ModelVirtualCasting/Services/Image")]
     public partial class Image : ValmeNia.ModelVirtualCasting.WP7.Services.ModelsManager.Multimedia {
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="GetAllCandidatesRequest", Namespace="http://schemas.valmenia.com/ModelVirtualCasting/Services/GetAllCandidatesReque" +
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAllCandidatesRequest", Namespace="http://schemas.valmenia.example/ModelVirtualCasting/Services/GetAllCandidatesReque" +
         "st")]
     public partial class GetAllCandidatesRequest : object, System.ComponentModel.INotifyPropertyChanged {
 
@@ -360,7 +360,7 @@ namespace ValmeNia.ModelVirtualCasting.WP7.Services.ModelsManager {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="GetAllCandidatesResponse", Namespace="http://schemas.valmenia.com/ModelVirtualCasting/Services/GetAllCandidatesResp" +
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAllCandidatesResponse", Namespace="http://schemas.valmenia.example/ModelVirtualCasting/Services/GetAllCandidatesResp" +
         "onse")]
     public partial class GetAllCandidatesResponse : object, System.ComponentModel.INotifyPropertyChanged {
 

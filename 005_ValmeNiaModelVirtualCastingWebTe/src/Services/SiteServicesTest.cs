@@ -1,0 +1,112 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Xml.Linq;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+namespace ValmeNia.ModelVirtualCasting.Web.Tests.Services
+{
+    /// <summary>
+    /// The site's services as the site serves them: site.sh starts it (nginx and the FastCGI server
+    /// on 127.0.0.1) on its SQLite database, so these run on x86_64 only.
+    /// </summary>
+    [TestClass]
+    [TestCategory("SQLite")]
+    public class SiteServicesTest
+    {
+        const string Site = "http://127.0.0.1:39956/";
+        static readonly string top = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
+
+        static void SiteScript(string command)
+        {
+            using (var process = Process.Start(new ProcessStartInfo("bash", Path.Combine(top, "site.sh") + " " + command) { UseShellExecute = false }))
+            {
+                process.WaitForExit();
+                Assert.AreEqual(0, process.ExitCode, "site.sh " + command);
+            }
+        }
+
+        [ClassInitialize]
+        public static void StartSite(TestContext context)
+        {
+            SiteScript("start");
+        }
+
+        [ClassCleanup]
+        public static void StopSite()
+        {
+            SiteScript("stop");
+        }
+
+        static string Send(string method, string path, string contentType = null, string body = null, string soapAction = null)
+        {
+            var request = (HttpWebRequest)WebRequest.Create(Site + path);
+            request.Method = method;
+            if (soapAction != null)
+                request.Headers.Add("SOAPAction", soapAction);
+            if (body != null)
+            {
+                request.ContentType = contentType;
+                byte[] bytes = Encoding.UTF8.GetBytes(body);
+                using (Stream stream = request.GetRequestStream())
+                    stream.Write(bytes, 0, bytes.Length);
+            }
+            using (var response = (HttpWebResponse)request.GetResponse())
+            using (var reader = new StreamReader(response.GetResponseStream()))
+                return reader.ReadToEnd();
+        }
+
+        [TestMethod]
+        public void WebApi_AnswersThePeopleAsJson()
+        {
+            string models = Send("GET", "webAPI/GetAllModels");
+            StringAssert.Contains(models, "\"FirstName\":\"Patricia\",\"HairColor\":\"Biondi\"");
+            StringAssert.Contains(models, "\"__type\":\"Video:");
+            StringAssert.StartsWith(models, "{\"d\":{\"Models\":[");
+
+            string candidates = Send("POST", "webAPI/GetAllCandidates", "application/json", "{}");
+            StringAssert.Contains(candidates, "\"EyeColor\":\"Castani\",\"FirstName\":\"Luca\"");
+            StringAssert.Contains(candidates, "\"ResidenceCity\":\"Milano\"");
+        }
+
+        [TestMethod]
+        public void Feed_AnswersRssAndAtom_NewestFirst()
+        {
+            var rss = XDocument.Parse(Send("GET", "feed/News/RSS20"));
+            var titles = rss.Descendants("item").Select(i => (string)i.Element("title")).ToList();
+            Assert.AreEqual("Servizio fotografico a Parigi", titles[1]);
+            Assert.AreEqual(4, titles.Count);
+
+            XNamespace atom = "http://www.w3.org/2005/Atom";
+            var feed = XDocument.Parse(Send("GET", "feed/News/Atom"));
+            CollectionAssert.AreEqual(titles, feed.Descendants(atom + "entry").Select(e => (string)e.Element(atom + "title")).ToList());
+        }
+
+        [TestMethod]
+        public void Soap_GetAllModels_AnswersTheModels()
+        {
+            const string service = "http://schemas.valmenia.example/ModelVirtualCasting/Services/ModelsManager";
+            string envelope = "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><GetAllModels xmlns=\"" +
+                service + "\"><request/></GetAllModels></s:Body></s:Envelope>";
+            var answer = XDocument.Parse(Send("POST", "ModelsManager.svc", "text/xml; charset=utf-8", envelope, "\"" + service + "/GetAllModels\""));
+            XNamespace model = "http://schemas.valmenia.example/ModelVirtualCasting/Services/Model";
+            CollectionAssert.Contains(answer.Descendants(model + "FirstName").Select(e => e.Value).ToList(), "Claire");
+        }
+
+        [TestMethod]
+        public void Upload_JoinsTheChunks_OrAnswersError()
+        {
+            string file = Path.Combine(top, "010_ValmeNiaModelVirtualCastingWeb", "Images", "upload-test.jpg");
+            File.Delete(file);
+            Send("POST", "UploadImage.aspx?current=1&total=2&filename=upload-test.jpg", "application/octet-stream", "first-");
+            Send("POST", "UploadImage.aspx?current=2&total=2&filename=upload-test.jpg", "application/octet-stream", "second");
+            Assert.AreEqual("first-second", File.ReadAllText(file));
+            File.Delete(file);
+
+            Assert.AreEqual("error", Send("GET", "UploadImage.aspx"));
+        }
+    }
+}

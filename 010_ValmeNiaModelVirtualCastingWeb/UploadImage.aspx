@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="false" Inherits="ValmeNia.ModelVirtualCasting.Web.UploadImage" %>
