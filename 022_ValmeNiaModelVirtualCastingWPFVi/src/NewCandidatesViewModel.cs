@@ -58,7 +58,7 @@ namespace ValmeNia.ModelVirtualCasting.WPF.ViewModels
                 }, null);
         }
 
-        private ModelViewModel GetModel(Model m)
+        internal ModelViewModel GetModel(Model m)
         {
             var model =
                 new ModelViewModel

@@ -97,6 +97,18 @@ namespace ValmeNia.ModelVirtualCasting.Web.Tests.Services
         }
 
         [TestMethod]
+        public void DesktopProxy_GetsTheModelsAndCandidates()
+        {
+            var client = new WPF.ViewModels.Proxy.ModelsManagerClient(new System.ServiceModel.BasicHttpBinding(),
+                new System.ServiceModel.EndpointAddress(Site + "ModelsManager.svc"));
+
+            var patricia = client.GetAllModels(new WPF.ViewModels.Proxy.GetAllModelsRequest()).Models.Single(m => m.FirstName == "Patricia");
+            Assert.AreEqual("Azzurri", patricia.EyeColor);
+            Assert.IsTrue(patricia.Multimedia.Any(m => m is WPF.ViewModels.Proxy.Video && m.FileName == "patricia.avi"));
+            CollectionAssert.Contains(client.GetAllCandidates(new WPF.ViewModels.Proxy.GetAllCandidatesRequest()).Models.Select(m => m.LastName).ToList(), "Bianchi");
+        }
+
+        [TestMethod]
         public void Upload_JoinsTheChunks_OrAnswersError()
         {
             string file = Path.Combine(top, "010_ValmeNiaModelVirtualCastingWeb", "Images", "upload-test.jpg");
