@@ -8,8 +8,9 @@ using System.Linq.Expressions;
 namespace ValmeNia.ModelVirtualCasting.EntityFramework
 {
     /// <summary>
-    /// Base of the Entity Framework repositories. The fluent calls (Include, DoNotTrack, lazy
-    /// loading) shape every query read from CurrentQueryableSet until CreateQuery starts over.
+    /// Base of the Entity Framework repositories, with their plain reads and writes. The fluent
+    /// calls (Include, DoNotTrack, lazy loading) shape every query read from CurrentQueryableSet
+    /// until CreateQuery starts over.
     /// </summary>
     public abstract class BaseRepository<T> where T : class
     {
@@ -46,6 +47,48 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework
                     query = include(query);
                 return doNotTrack ? query.AsNoTracking() : query;
             }
+        }
+
+        public IQueryable<T> GetAll()
+        {
+            return CurrentQueryableSet;
+        }
+
+        public IQueryable<T> Where(Expression<Func<T, bool>> predicate)
+        {
+            return CurrentQueryableSet.Where(predicate);
+        }
+
+        public long Count(Expression<Func<T, bool>> predicate)
+        {
+            return CurrentQueryableSet.Count(predicate);
+        }
+
+        /// <summary>
+        /// Queued as Added; stored by SubmitChanges.
+        /// </summary>
+        public void InsertOnSubmit(T entity)
+        {
+            CurrentSet.Add(entity);
+        }
+
+        /// <summary>
+        /// Attached as Modified, so SubmitChanges writes every column of the entity.
+        /// </summary>
+        public void Update(T entity)
+        {
+            CurrentSet.Attach(entity);
+            Context.ChangeObjectState(entity, EntityState.Modified);
+        }
+
+        public void DeleteOnSubmit(T entity)
+        {
+            CurrentSet.Remove(entity);
+        }
+
+        public void SubmitChanges()
+        {
+            SaveChanges();
         }
 
         protected void IncludeInternal(string path)

@@ -25,22 +25,7 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework
 
 		#endregion
 
-		#region Implementation of IReadOnlyRepository<Country>
-
-		public new IQueryable<Country> GetAll()
-		{
-			return CurrentQueryableSet;
-		}
-
-		public new IQueryable<Country> Where(Expression<Func<Country, bool>> predicate)
-		{
-			return CurrentQueryableSet.Where(predicate);
-		}
-
-		public new long Count(Expression<Func<Country, bool>> predicate)
-		{
-			return CurrentQueryableSet.Count(predicate);
-		}
+		#region Implementation of ICountryRepository
 
 		public Country GetByID(int countryId)
 		{

@@ -25,25 +25,6 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework
 
 		#endregion
 
-		#region Implementation of IReadOnlyRepository<JobType>
-
-		public new IQueryable<JobType> GetAll()
-		{
-			return CurrentQueryableSet;
-		}
-
-		public new IQueryable<JobType> Where(Expression<Func<JobType, bool>> predicate)
-		{
-			return CurrentQueryableSet.Where(predicate);
-		}
-
-		public new long Count(Expression<Func<JobType, bool>> predicate)
-		{
-			return CurrentQueryableSet.Count(predicate);
-		}
-
-		#endregion
-
 		#region Modifiche IFluentInterface
 
 		public new IJobTypeRepository Include<TProperty>(Expression<Func<JobType, TProperty>> path)

@@ -25,25 +25,6 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework
 
 		#endregion
 
-		#region Implementation of IReadOnlyRepository<Language>
-
-		public new IQueryable<Language> GetAll()
-		{
-			return CurrentQueryableSet;
-		}
-
-		public new IQueryable<Language> Where(Expression<Func<Language, bool>> predicate)
-		{
-			return CurrentQueryableSet.Where(predicate);
-		}
-
-		public new long Count(Expression<Func<Language, bool>> predicate)
-		{
-			return CurrentQueryableSet.Count(predicate);
-		}
-
-		#endregion
-
 		#region Modifiche IFluentInterface
 
 		public new ILanguageRepository Include<TProperty>(Expression<Func<Language, TProperty>> path)

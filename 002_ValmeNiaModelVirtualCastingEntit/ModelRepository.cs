@@ -33,48 +33,7 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework
 
 		#endregion
 
-		#region Implementation of IRepository<Model>
-
-		public new void InsertOnSubmit(Model entity)
-		{
-			CurrentSet.Add(entity);
-		}
-
-		public new void Update(Model entity)
-		{
-			CurrentSet.Attach(entity);
-
-			Context.ChangeObjectState(entity, EntityState.Modified);
-		}
-
-		public new void DeleteOnSubmit(Model entity)
-		{
-			CurrentSet.Remove(entity);
-		}
-
-		public new void SubmitChanges()
-		{
-			SaveChanges();
-		}
-
-		#endregion
-
-		#region Implementation of IReadOnlyRepository<Model>
-
-		public new IQueryable<Model> GetAll()
-		{
-			return CurrentQueryableSet;
-		}
-
-		public new IQueryable<Model> Where(Expression<Func<Model, bool>> predicate)
-		{
-			return CurrentQueryableSet.Where(predicate);
-		}
-
-		public new long Count(Expression<Func<Model, bool>> predicate)
-		{
-			return CurrentQueryableSet.Count(predicate);
-		}
+		#region Implementation of IModelRepository
 
 		/// <summary>
 		/// At most number models in random order, each with its age, nationality and first image

@@ -26,48 +26,7 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework
 
 		#endregion
 
-		#region Implementation of IRepository<News>
-
-		public new void InsertOnSubmit(News entity)
-		{
-			CurrentSet.Add(entity);
-		}
-
-		public new void Update(News entity)
-		{
-			CurrentSet.Attach(entity);
-
-			Context.ChangeObjectState(entity, EntityState.Modified);
-		}
-
-		public new void DeleteOnSubmit(News entity)
-		{
-			CurrentSet.Remove(entity);
-		}
-
-		public new void SubmitChanges()
-		{
-			SaveChanges();
-		}
-
-		#endregion
-
-		#region Implementation of IReadOnlyRepository<News>
-
-		public new IQueryable<News> GetAll()
-		{
-			return CurrentQueryableSet;
-		}
-
-		public new IQueryable<News> Where(Expression<Func<News, bool>> predicate)
-		{
-			return CurrentQueryableSet.Where(predicate);
-		}
-
-		public new long Count(Expression<Func<News, bool>> predicate)
-		{
-			return CurrentQueryableSet.Count(predicate);
-		}
+		#region Implementation of INewsRepository
 
 		/// <summary>
 		/// The last number news, newest first.

@@ -25,25 +25,6 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework
 
 		#endregion
 
-		#region Implementation of IReadOnlyRepository<Person>
-
-		public new IQueryable<Person> GetAll()
-		{
-			return CurrentQueryableSet;
-		}
-
-		public new IQueryable<Person> Where(Expression<Func<Person, bool>> predicate)
-		{
-			return CurrentQueryableSet.Where(predicate);
-		}
-
-		public new long Count(Expression<Func<Person, bool>> predicate)
-		{
-			return CurrentQueryableSet.Count(predicate);
-		}
-
-		#endregion
-
 		#region Modifiche IFluentInterface
 
 		public new IPersonRepository Include<TProperty>(Expression<Func<Person, TProperty>> path)

@@ -25,51 +25,6 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework
 
 		#endregion
 
-		#region Implementation of IRepository<Request>
-
-		public new void InsertOnSubmit(Request entity)
-		{
-			CurrentSet.Add(entity);
-		}
-
-		public new void Update(Request entity)
-		{
-			CurrentSet.Attach(entity);
-
-			Context.ChangeObjectState(entity, EntityState.Modified);
-		}
-
-		public new void DeleteOnSubmit(Request entity)
-		{
-			CurrentSet.Remove(entity);
-		}
-
-		public new void SubmitChanges()
-		{
-			SaveChanges();
-		}
-
-		#endregion
-
-		#region Implementation of IReadOnlyRepository<Request>
-
-		public new IQueryable<Request> GetAll()
-		{
-			return CurrentQueryableSet;
-		}
-
-		public new IQueryable<Request> Where(Expression<Func<Request, bool>> predicate)
-		{
-			return CurrentQueryableSet.Where(predicate);
-		}
-
-		public new long Count(Expression<Func<Request, bool>> predicate)
-		{
-			return CurrentQueryableSet.Count(predicate);
-		}
-
-		#endregion
-
 		#region Modifiche IFluentInterface
 
 		public new IRequestRepository Include<TProperty>(Expression<Func<Request, TProperty>> path)

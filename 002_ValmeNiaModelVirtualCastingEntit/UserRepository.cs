@@ -25,48 +25,7 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework
 
 		#endregion
 
-		#region Implementation of IRepository<User>
-
-		public new void InsertOnSubmit(User entity)
-		{
-			CurrentSet.Add(entity);
-		}
-
-		public new void Update(User entity)
-		{
-			CurrentSet.Attach(entity);
-
-			Context.ChangeObjectState(entity, EntityState.Modified);
-		}
-
-		public new void DeleteOnSubmit(User entity)
-		{
-			CurrentSet.Remove(entity);
-		}
-
-		public new void SubmitChanges()
-		{
-			SaveChanges();
-		}
-
-		#endregion
-
-		#region Implementation of IReadOnlyRepository<User>
-
-		public new IQueryable<User> GetAll()
-		{
-			return CurrentQueryableSet;
-		}
-
-		public new IQueryable<User> Where(Expression<Func<User, bool>> predicate)
-		{
-			return CurrentQueryableSet.Where(predicate);
-		}
-
-		public new long Count(Expression<Func<User, bool>> predicate)
-		{
-			return CurrentQueryableSet.Count(predicate);
-		}
+		#region Implementation of IUserRepository
 
 		/// <summary>
 		/// Null when no user has this username.
