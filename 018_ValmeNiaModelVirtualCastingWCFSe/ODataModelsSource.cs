@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using ValmeNia.ModelVirtualCasting.WCF.Contracts;
 
@@ -10,28 +11,21 @@ namespace ValmeNia.ModelVirtualCasting.WCF.Services
     {
         public IQueryable<ODataModel> Models
         {
-            get
-            {
-                return (from m in ApplicationContext.Current.Models.GetAll().ToArray()
-                        select new ODataModel
-                        {
-                            ID = m.ID, FirstName = m.FirstName, LastName = m.LastName, EyeColor = m.PhysicalProfile.EyesColor,
-                            HairColor = m.PhysicalProfile.HairColor, ResidenceCity = m.ResidenceCity
-                        }).AsQueryable();
-            }
+            get { return From<ODataModel>(ApplicationContext.Current.Models.GetAll().ToArray()); }
         }
 
         public IQueryable<ODataCandidate> Candidates
         {
-            get
+            get { return From<ODataCandidate>(ApplicationContext.Current.Candidates.GetAll().ToArray()); }
+        }
+
+        static IQueryable<T> From<T>(IEnumerable<ObjectModel.Person> people) where T : Model, new()
+        {
+            return people.Select(p => new T
             {
-                return (from m in ApplicationContext.Current.Candidates.GetAll().ToArray()
-                        select new ODataCandidate
-                        {
-                            ID = m.ID, FirstName = m.FirstName, LastName = m.LastName, EyeColor = m.PhysicalProfile.EyesColor,
-                            HairColor = m.PhysicalProfile.HairColor, ResidenceCity = m.ResidenceCity
-                        }).AsQueryable();
-            }
+                ID = p.ID, FirstName = p.FirstName, LastName = p.LastName, EyeColor = p.PhysicalProfile.EyesColor,
+                HairColor = p.PhysicalProfile.HairColor, ResidenceCity = p.ResidenceCity
+            }).ToList().AsQueryable();
         }
     }
 }
