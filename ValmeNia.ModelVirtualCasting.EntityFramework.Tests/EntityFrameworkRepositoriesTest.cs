@@ -108,6 +108,46 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework.Tests
         }
 
         [TestMethod]
+        public void WritableRepositories_StoreInEveryTable()
+        {
+            var context = ApplicationContext.Current;
+            var role = new UserRole { RoleName = "Casting" };
+            var roles = context.UserRoles;
+            roles.InsertOnSubmit(role);
+            roles.SubmitChanges();
+
+            var users = context.Users;
+            var user = new User { Username = "anna", Password = "segreta", Email = "anna@casting.example" };
+            user.Roles.Add(users.Include("Roles").GetByUsername("admin").Roles.Single());
+            users.InsertOnSubmit(user);
+            users.SubmitChanges();
+
+            var model = new Model
+            {
+                NickName = "Nuovo", FirstName = "Nuovo", LastName = "Modello", EmailAddress = "nuovo@casting.example",
+                BirthDate = new DateTime(1990, 1, 1), NationalityCountryID = 1, ResidenceCountryID = 1, JobLevelID = 1,
+                PrimaryLanguageID = 1, Availability = "Y", InsertionDate = DateTime.Now
+            };
+            model.PhysicalProfile.EyesColor = "Verdi";
+            model.Multimedia.Add(new Video { FileName = "nuovo.avi", FileMimeType = "video/avi" });
+            model.Requests.Add(new Request { RequestDate = DateTime.Now, ContactEmailAddress = "cliente@moda.example" });
+            var models = context.Models;
+            models.InsertOnSubmit(model);
+            models.SubmitChanges();
+
+            var news = context.News;
+            news.InsertOnSubmit(new News { NewsTitle = "Scritta", NewsText = "Testo", IsPublished = false, NewsDate = new DateTime(2000, 1, 1) });
+            news.SubmitChanges();
+
+            Assert.AreEqual("Casting", ApplicationContext.Current.UserRoles.Where(r => r.UserRoleID == role.UserRoleID).Single().RoleName);
+            Assert.AreEqual("Administrators", ApplicationContext.Current.Users.Include("Roles").GetByUsername("anna").Roles.Single().RoleName);
+            var stored = ApplicationContext.Current.Models.Include("Multimedia").Include("Requests").Where(m => m.NickName == "Nuovo").Single();
+            Assert.IsInstanceOfType(stored.Multimedia.Single(), typeof(Video));
+            Assert.AreEqual("cliente@moda.example", stored.Requests.Single().ContactEmailAddress);
+            Assert.AreEqual(1, ApplicationContext.Current.News.Count(n => n.NewsTitle == "Scritta" && !n.IsPublished));
+        }
+
+        [TestMethod]
         public void FluentCalls_ShapeTheQuery_UntilCreateQuery()
         {
             var repository = ApplicationContext.Current.Candidates;
