@@ -7,7 +7,9 @@
 // WebScriptServiceHostFactory): it finds the operation whose UriTemplate (or name) and HTTP method
 // fit the request, binds its parameters from the address, the query string or the JSON body, calls
 // it on a new instance of the service and writes the result: a feed formatter as RSS or Atom, other
-// values as JSON ({"d": value} for the script factory) or XML. Any other factory answers 501.
+// values as JSON ({"d": value} for the script factory) or XML. For DataServiceHostFactory,
+// DataServiceDispatcher serves the data service's entity sets as OData Atom (see that file). Any
+// other factory answers 501.
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -49,6 +51,13 @@ namespace System.ServiceModel.Activation
             public void ProcessRequest(HttpContext context)
             {
                 HttpResponse response = context.Response;
+                HttpRequest request = context.Request;
+                var baseAddress = new Uri(request.Url, VirtualPathUtility.ToAbsolute("~/" + routePrefix));
+                if (factory is Data.Services.DataServiceHostFactory)
+                {
+                    DataServiceDispatcher.ProcessRequest(context, baseAddress, serviceType);
+                    return;
+                }
                 bool script = factory is WebScriptServiceHostFactory;
                 if (!script && !(factory is WebServiceHostFactory))
                 {
@@ -57,8 +66,6 @@ namespace System.ServiceModel.Activation
                     return;
                 }
 
-                HttpRequest request = context.Request;
-                var baseAddress = new Uri(request.Url, VirtualPathUtility.ToAbsolute("~/" + routePrefix));
                 foreach (MethodInfo method in serviceType.GetMethods(BindingFlags.Public | BindingFlags.Instance))
                 {
                     var get = (WebGetAttribute)Attribute.GetCustomAttribute(method, typeof(WebGetAttribute));

@@ -10,7 +10,7 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 namespace ValmeNia.ModelVirtualCasting.Web.Tests.Services
 {
     /// <summary>
-    /// The site's services as the site serves them: site.sh starts it (nginx and the FastCGI server
+    /// The site's services and pictures as the site serves them: site.sh starts it (nginx and the FastCGI server
     /// on 127.0.0.1) on its SQLite database, so these run on x86_64 only.
     /// </summary>
     [TestClass]
@@ -59,6 +59,19 @@ namespace ValmeNia.ModelVirtualCasting.Web.Tests.Services
                 return reader.ReadToEnd();
         }
 
+        static HttpStatusCode StatusOf(string method, string path)
+        {
+            try
+            {
+                Send(method, path, "application/atom+xml", method == "GET" ? null : "<entry/>");
+                return HttpStatusCode.OK;
+            }
+            catch (WebException e) when (e.Response != null)
+            {
+                return ((HttpWebResponse)e.Response).StatusCode;
+            }
+        }
+
         [TestMethod]
         public void WebApi_AnswersThePeopleAsJson()
         {
@@ -83,6 +96,39 @@ namespace ValmeNia.ModelVirtualCasting.Web.Tests.Services
             XNamespace atom = "http://www.w3.org/2005/Atom";
             var feed = XDocument.Parse(Send("GET", "feed/News/Atom"));
             CollectionAssert.AreEqual(titles, feed.Descendants(atom + "entry").Select(e => (string)e.Element(atom + "title")).ToList());
+        }
+
+        [TestMethod]
+        public void OData_ServesTheModelsAndCandidates()
+        {
+            XNamespace app = "http://www.w3.org/2007/app", atom = "http://www.w3.org/2005/Atom";
+            XNamespace data = "http://schemas.microsoft.com/ado/2007/08/dataservices";
+            var service = XDocument.Parse(Send("GET", "odata/"));
+            CollectionAssert.AreEqual(new[] { "Models", "Candidates" }, service.Descendants(app + "collection").Select(c => (string)c.Attribute("href")).ToList());
+
+            CollectionAssert.Contains(XDocument.Parse(Send("GET", "odata/Models")).Descendants(data + "FirstName").Select(e => e.Value).ToList(), "Claire");
+            CollectionAssert.Contains(XDocument.Parse(Send("GET", "odata/Candidates")).Descendants(data + "LastName").Select(e => e.Value).ToList(), "Bianchi");
+
+            XElement patricia = XDocument.Parse(Send("GET", "odata/Models(4)")).Root;
+            Assert.AreEqual(Site + "odata/Models(4)", (string)patricia.Element(atom + "id"));
+            Assert.AreEqual("Azzurri", (string)patricia.Descendants(data + "EyeColor").Single());
+            Assert.IsFalse(patricia.Descendants(data + "Multimedia").Any());
+        }
+
+        [TestMethod]
+        public void OData_UnknownKeyOrSet_Answers404_WriteWithoutRule_Answers403()
+        {
+            Assert.AreEqual(HttpStatusCode.NotFound, StatusOf("GET", "odata/Models(999)"));
+            Assert.AreEqual(HttpStatusCode.NotFound, StatusOf("GET", "odata/People"));
+            Assert.AreEqual(HttpStatusCode.Forbidden, StatusOf("POST", "odata/Models"));
+        }
+
+        [TestMethod]
+        public void HomePage_PicturesAreServed()
+        {
+            string thumbnail = System.Text.RegularExpressions.Regex.Match(Send("GET", ""), "<img src=\"/(Images/thumbs/[^\"]+)\"").Groups[1].Value;
+            StringAssert.EndsWith(thumbnail, ".jpg");
+            Assert.AreEqual(HttpStatusCode.OK, StatusOf("GET", thumbnail));
         }
 
         [TestMethod]
