@@ -8,7 +8,7 @@
 //                               [IgnoreProperties] names) under m:properties
 //   GET {prefix}/{Set}({key})   that one entry; the key is the [DataServiceKey] property, else ID
 // An unknown set or key, or a set with no read rule, answers 404; a write (POST, PUT, MERGE, DELETE)
-// that the set's rule does not grant answers 403, one it grants 501. No query options, no JSON.
+// on a set whose rule grants no write answers 403, else 501. No query options, no JSON.
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.Services;
@@ -48,7 +48,7 @@ namespace System.ServiceModel.Activation
             Dictionary<string, PropertyInfo> sets = source.GetType().GetProperties()
                 .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(IQueryable<>))
                 .ToDictionary(p => p.Name);
-            var root = new Uri(baseAddress.AbsoluteUri.TrimEnd('/') + "/");
+            var root = new Uri(baseAddress.AbsoluteUri + "/");
             string path = Uri.UnescapeDataString(request.Url.AbsolutePath.Substring(baseAddress.AbsolutePath.Length)).Trim('/');
 
             if (path.Length == 0)
@@ -73,22 +73,12 @@ namespace System.ServiceModel.Activation
                 Fail(response, 404, "Resource not found for the segment '" + path + "'.");
                 return;
             }
-            EntitySetRights rights = configuration.RightsOf(set.Name);
             if (request.HttpMethod != "GET")
             {
-                EntitySetRights write = WriteRight(request.HttpMethod);
-                if (write == EntitySetRights.None)
-                    response.StatusCode = 405;
-                else if ((rights & write) == 0)
-                    Fail(response, 403, "Forbidden: the rule of '" + set.Name + "' grants no " + write + ".");
+                if ((configuration.RightsOf(set.Name) & EntitySetRights.AllWrite) == 0)
+                    Fail(response, 403, "Forbidden: the rule of '" + set.Name + "' grants no write.");
                 else
                     Fail(response, 501, "Writes are not served on this host.");
-                return;
-            }
-            bool single = segment.Groups[2].Success;
-            if ((rights & (single ? EntitySetRights.ReadSingle : EntitySetRights.ReadMultiple)) == 0)
-            {
-                Fail(response, 403, "Forbidden: the rule of '" + set.Name + "' does not grant this read.");
                 return;
             }
 
@@ -102,9 +92,9 @@ namespace System.ServiceModel.Activation
             IEnumerable<object> items = ((IEnumerable)set.GetValue(source, null)).Cast<object>();
             Func<object, XElement> entry = item => Entry(item, set.Name, entityType, key, properties, root);
 
-            if (single)
+            if (segment.Groups[2].Success)
             {
-                object item = items.FirstOrDefault(i => Literal(key.GetValue(i, null)) == segment.Groups[2].Value);
+                object item = items.FirstOrDefault(i => Format(key.GetValue(i, null)) == segment.Groups[2].Value);
                 if (item == null)
                     Fail(response, 404, "Resource not found for the segment '" + path + "'.");
                 else
@@ -121,7 +111,7 @@ namespace System.ServiceModel.Activation
 
         static XElement Entry(object item, string setName, Type entityType, PropertyInfo key, PropertyInfo[] properties, Uri root)
         {
-            string href = setName + "(" + Literal(key.GetValue(item, null)) + ")";
+            string href = setName + "(" + Format(key.GetValue(item, null)) + ")";
             return new XElement(atom + "entry",
                 new XElement(atom + "id", new Uri(root, href)),
                 new XElement(atom + "title", new XAttribute("type", "text")),
@@ -133,9 +123,8 @@ namespace System.ServiceModel.Activation
                     new XElement(metadata + "properties", properties.Select(p =>
                     {
                         object value = p.GetValue(item, null);
-                        Type type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
                         return new XElement(data + p.Name,
-                            type == typeof(string) ? null : new XAttribute(metadata + "type", "Edm." + type.Name),
+                            p.PropertyType == typeof(string) ? null : new XAttribute(metadata + "type", "Edm." + p.PropertyType.Name),
                             value == null ? new XAttribute(metadata + "null", "true") : (object)Format(value));
                     }))));
         }
@@ -147,32 +136,10 @@ namespace System.ServiceModel.Activation
             return element;
         }
 
-        // the key as an address writes it: Models(4), Cities('Milano')
-        static string Literal(object value)
-        {
-            var text = value as string;
-            return text != null ? "'" + text.Replace("'", "''") + "'" : Format(value);
-        }
-
         static string Format(object value)
         {
-            if (value is DateTime)
-                return XmlConvert.ToString((DateTime)value, XmlDateTimeSerializationMode.RoundtripKind);
-            if (value is bool)
-                return XmlConvert.ToString((bool)value);
-            return Convert.ToString(value, CultureInfo.InvariantCulture);
-        }
-
-        static EntitySetRights WriteRight(string method)
-        {
-            switch (method)
-            {
-                case "POST": return EntitySetRights.WriteAppend;
-                case "PUT": return EntitySetRights.WriteReplace;
-                case "MERGE": return EntitySetRights.WriteMerge;
-                case "DELETE": return EntitySetRights.WriteDelete;
-                default: return EntitySetRights.None;
-            }
+            return value is DateTime ? XmlConvert.ToString((DateTime)value, XmlDateTimeSerializationMode.RoundtripKind)
+                : Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 
         static void Fail(HttpResponse response, int status, string message)
@@ -215,11 +182,10 @@ namespace System.ServiceModel.Activation
             {
             }
 
-            // a set's own rule, else the one given for "*"
             public EntitySetRights RightsOf(string set)
             {
                 EntitySetRights rights;
-                return rules.TryGetValue(set, out rights) || rules.TryGetValue("*", out rights) ? rights : EntitySetRights.None;
+                return rules.TryGetValue(set, out rights) ? rights : EntitySetRights.None;
             }
 
             public bool CanRead(string set)

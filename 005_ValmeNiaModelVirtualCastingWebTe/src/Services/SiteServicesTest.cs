@@ -10,8 +10,8 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 namespace ValmeNia.ModelVirtualCasting.Web.Tests.Services
 {
     /// <summary>
-    /// The site's services and pictures as the site serves them: site.sh starts it (nginx and the FastCGI server
-    /// on 127.0.0.1) on its SQLite database, so these run on x86_64 only.
+    /// The site's services and pictures as the site serves them: site.sh starts it (nginx and the
+    /// FastCGI server on 127.0.0.1) on its SQLite database, so these run on x86_64 only.
     /// </summary>
     [TestClass]
     [TestCategory("SQLite")]
