@@ -124,11 +124,22 @@ namespace ValmeNia.ModelVirtualCasting.Web.Tests.Services
         }
 
         [TestMethod]
-        public void HomePage_PicturesAreServed()
+        public void HomePage_PicturesAndDefaultThumbnailAreServed()
         {
-            string thumbnail = System.Text.RegularExpressions.Regex.Match(Send("GET", ""), "<img src=\"/(Images/thumbs/[^\"]+)\"").Groups[1].Value;
-            StringAssert.EndsWith(thumbnail, ".jpg");
-            Assert.AreEqual(HttpStatusCode.OK, StatusOf("GET", thumbnail));
+            // The home page shows all five seeded models; Marco has no picture.
+            var thumbnails = System.Text.RegularExpressions.Regex.Matches(Send("GET", ""), "<img src=\"/(Images/thumbs/[^\"]+)\"")
+                .Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToList();
+            CollectionAssert.Contains(thumbnails, "Images/thumbs/default.png");
+            foreach (string thumbnail in thumbnails)
+                Assert.AreEqual(HttpStatusCode.OK, StatusOf("GET", thumbnail), thumbnail);
+        }
+
+        [TestMethod]
+        public void ProfileVideoPage_VideoIsServed()
+        {
+            string video = System.Text.RegularExpressions.Regex.Match(Send("GET", "Profile/Lucky/Media/3"), "<video src=\"/(Images/videos/[^\"]+)\"").Groups[1].Value;
+            Assert.AreEqual("Images/videos/qwerty.avi", video);
+            Assert.AreEqual(HttpStatusCode.OK, StatusOf("GET", video));
         }
 
         [TestMethod]
