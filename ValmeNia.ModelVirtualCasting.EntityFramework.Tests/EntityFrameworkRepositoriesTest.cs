@@ -182,16 +182,22 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework.Tests
         [TestMethod]
         public void ContextWrapper_SavesAndStartsANewContextWhenAsked()
         {
-            var wrapper = new ContextWrapper(new ModelVirtualCastingEntities(Configuration.ConnectionString));
+            var context = new ModelVirtualCastingEntities(Configuration.ConnectionString);
+            var connectionState = System.Data.ConnectionState.Closed;
+            context.Database.Connection.StateChange += (sender, e) => connectionState = e.CurrentState;
+            var wrapper = new ContextWrapper(context);
             wrapper.CreateDbSet<JobType>().Add(new JobType { JobTypeName = "Teatro", Priority = 4 });
-            wrapper.SaveChanges(new List<EntityCommand>(), false);
+            // a command runs on the context's own connection, in the save's transaction
+            var command = new EntityCommand("SELECT VALUE t.JobTypeID FROM ModelVirtualCastingEntities.JobTypes AS t");
+            wrapper.SaveChanges(new List<EntityCommand> { command }, false);
             var language = wrapper.CreateDbSet<Language>().Single(l => l.LanguageID == 3);
             Assert.AreEqual(1, wrapper.CreateDbSet<Language>().Local.Count);
 
             wrapper.SaveChanges(new List<EntityCommand>(), true);
 
-            // the new context tracks nothing of the old one
+            // the new context tracks nothing of the old one, which is closed with the connection it opened
             Assert.AreEqual(0, wrapper.CreateDbSet<Language>().Local.Count);
+            Assert.AreEqual(System.Data.ConnectionState.Closed, connectionState);
             Assert.AreEqual("Teatro", wrapper.CreateDbSet<JobType>().Single(t => t.Priority == 4).JobTypeName);
             Assert.IsNotNull(language);
         }

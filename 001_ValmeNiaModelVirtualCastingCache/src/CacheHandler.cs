@@ -68,13 +68,14 @@ namespace ValmeNia.ModelVirtualCasting.Cache.Repositories
                 IMethodReturn rv = getNext()(input, getNext);
 
                 //se il metodo ha lanciato un'eccezione non inserisce niente in cache
-                if (rv.Exception == null)
+                if (rv.Exception == null && rv.ReturnValue != null)
                 {
-                    // Only successful calls get here, so a failed call runs again on its next
-                    // invocation.
+                    // Only successful calls with a result get here, so a failed call, a null result
+                    // or a void method runs again on its next invocation.
                     CacheItemPolicy policy = new CacheItemPolicy();
-                    // Sliding expiry: each hit within timeout seconds extends the item's life.
-                    policy.SlidingExpiration = TimeSpan.FromSeconds(timeout);
+                    // Sliding expiry: each hit within timeout seconds extends the item's life. The
+                    // default timeout (int.MaxValue) keeps the item with no expiry.
+                    policy.SlidingExpiration = timeout == int.MaxValue ? ObjectCache.NoSlidingExpiration : TimeSpan.FromSeconds(timeout);
                     cache.Add(key, rv.ReturnValue, policy);
                 }
 
@@ -92,16 +93,16 @@ namespace ValmeNia.ModelVirtualCasting.Cache.Repositories
         /// </summary>
         string buildKey(IMethodInvocation input, string keyBase)
         {
-            long hash = 0;
+            string hash = string.Empty;
             for (int i = 0; i < input.Arguments.Count; i++)
             {
-                // Each argument's hash is weighted by 13 to the power of its position, so order
-                // matters: hashes 5 and 2 give 5 + 13*2 = 31, key "Models_31" for keyBase
-                // "Models"; swapped, they give 2 + 13*5 = 67. Null arguments add 0.
-                hash += (Convert.ToInt64(Math.Pow(13 , i)) * (input.Arguments[i] == null ? 0 : input.Arguments[i].GetHashCode()));
+                // Each argument's hash is appended in its position, so order matters: hashes 5
+                // and 2 give key "Models_5_2" for keyBase "Models"; swapped, "Models_2_5". A null
+                // argument gives an empty part.
+                hash += "_" + (input.Arguments[i] == null ? string.Empty : input.Arguments[i].GetHashCode().ToString());
             }
-            // A method with no arguments always gets keyBase + "_0".
-            return keyBase + "_" + hash.ToString();
+            // A method with no arguments always gets keyBase alone.
+            return keyBase + hash;
         }
 
         public int Order { get; set; }

@@ -38,7 +38,8 @@ namespace ValmeNia.ModelVirtualCasting.Fake
             candidate.NickName = "Lucky";
             candidate.FirstName = "Luca";
             candidate.LastName = "Bianchi";
-            // The ID property is never set on any candidate, so all share the default value.
+            // IDs 1 to 6, in the order of the list.
+            candidate.ID = 1;
             candidate.BirthDate = new DateTime(1971,10,21);
             candidate.CanBeNaked = false;
             candidate.EmailAddress = "luca@casting.example";
@@ -64,6 +65,7 @@ namespace ValmeNia.ModelVirtualCasting.Fake
             candidate.NickName = "Gizmo";
             candidate.FirstName = "Paolo";
             candidate.LastName = "Ferri";
+            candidate.ID = 2;
             candidate.BirthDate = new DateTime(1977, 7, 10);
             candidate.CanBeNaked = false;
             candidate.EmailAddress = "paolo@casting.example";
@@ -85,6 +87,7 @@ namespace ValmeNia.ModelVirtualCasting.Fake
            
             List.Add(new Candidate()
             {
+                ID = 3,
                 NickName = "Jessica",
                 FirstName = "Jessica",
                 LastName = "Antoni",
@@ -95,6 +98,7 @@ namespace ValmeNia.ModelVirtualCasting.Fake
 
             List.Add(new Candidate()
             {
+                ID = 4,
                 NickName = "Carla",
                 FirstName = "Carla",
                 LastName = "Fresi",
@@ -105,6 +109,7 @@ namespace ValmeNia.ModelVirtualCasting.Fake
 
             List.Add(new Candidate()
             {
+                ID = 5,
                 NickName = "Killer",
                 FirstName = "Antonio",
                 LastName = "Rossi",
@@ -115,6 +120,7 @@ namespace ValmeNia.ModelVirtualCasting.Fake
 
             List.Add(new Candidate()
             {
+                ID = 6,
                 NickName = "Sandrina82",
                 FirstName = "Sandra",
                 LastName = "Sindoni",
@@ -183,8 +189,8 @@ namespace ValmeNia.ModelVirtualCasting.Fake
 
 
         /// <summary>
-        /// Single throws InvalidOperationException when no candidate or more than one matches;
-        /// since all six share the same default ID, a call with that ID throws as well.
+        /// Single throws InvalidOperationException when no candidate has the ID, so only 1 to 6
+        /// are valid here.
         /// </summary>
         public Candidate GetByID(int id)
         {

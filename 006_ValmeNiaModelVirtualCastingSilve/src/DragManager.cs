@@ -71,11 +71,14 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight
         public static void SetIsDraggable(UIElement element, bool value)
         {
             element.SetValue(IsDraggableProperty, value);
-            // Attaching the mouse handlers is what makes dragging work; the handlers themselves
-            // never read IsDraggable.
-            element.MouseLeftButtonDown += new MouseButtonEventHandler(element_MouseLeftButtonDown);
-            element.MouseLeftButtonUp += new MouseButtonEventHandler(element_MouseLeftButtonUp);
-            element.MouseMove += new MouseEventHandler(element_MouseMove);
+            // Attaching the mouse handlers is what makes dragging work, so they are attached only
+            // for true; the handlers themselves never read IsDraggable.
+            if (value)
+            {
+                element.MouseLeftButtonDown += new MouseButtonEventHandler(element_MouseLeftButtonDown);
+                element.MouseLeftButtonUp += new MouseButtonEventHandler(element_MouseLeftButtonUp);
+                element.MouseMove += new MouseEventHandler(element_MouseMove);
+            }
         }
 
 
@@ -191,9 +194,11 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight
                     EasingFunction = new BounceEase() { EasingMode = EasingMode.EaseOut, Bounces = 1, Bounciness = 10 }
                 };
 
-                Storyboard.SetTarget(doubleAnimationX, element.RenderTransform);
+                // The translate that the drag moved, also when it sits in a TransformGroup.
+                TranslateTransform translateTransform = GetTranslateTransform(element);
+                Storyboard.SetTarget(doubleAnimationX, translateTransform);
                 Storyboard.SetTargetProperty(doubleAnimationX, new PropertyPath(TranslateTransform.XProperty));
-                Storyboard.SetTarget(doubleAnimationY, element.RenderTransform);
+                Storyboard.SetTarget(doubleAnimationY, translateTransform);
                 Storyboard.SetTargetProperty(doubleAnimationY, new PropertyPath(TranslateTransform.YProperty));
 
                 storyboard.Children.Add(doubleAnimationX);
@@ -201,9 +206,11 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight
                 storyboard.Begin();
                 storyboard.Completed += new EventHandler((s, a) =>
                 {
-                    // Clearing the transform after the bounce makes the next drag start from a new
-                    // TranslateTransform.
-                    element.RenderTransform = null;
+                    // Stopping the storyboard releases the offsets it holds, and resetting them to
+                    // zero makes the next drag start from the rest position; the element's other
+                    // transforms stay.
+                    storyboard.Stop();
+                    translateTransform.X = translateTransform.Y = 0;
                 });
             }
             _currentDockItem = null;
@@ -224,8 +231,8 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight
 
         /// <summary>
         /// Returns the TranslateTransform that drives the drag. In a TransformGroup the last
-        /// TranslateTransform child wins. Any other RenderTransform, or none, is replaced by a new
-        /// TranslateTransform.
+        /// TranslateTransform child wins, and a group without one gets a new one. Any other
+        /// RenderTransform, or none, is replaced by a new TranslateTransform.
         /// </summary>
         private static TranslateTransform GetTranslateTransform(UIElement uielement)
         {
@@ -243,6 +250,8 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight
                 foreach (Transform transformation in transformGroup.Children)
                     if (transformation is TranslateTransform)
                         translateTransform = (TranslateTransform)transformation;
+                if (translateTransform == null)
+                    transformGroup.Children.Add(translateTransform = new TranslateTransform());
             }
             else
             {

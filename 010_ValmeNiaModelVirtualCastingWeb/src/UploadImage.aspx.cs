@@ -6,6 +6,9 @@ namespace ValmeNia.ModelVirtualCasting.Web
 {
     public partial class UploadImage : System.Web.UI.Page
     {
+        // Only pictures are stored: Images/ is served, so a page or script written there would run.
+        static readonly string[] imageExtensions = { ".jpg", ".jpeg", ".png", ".gif", ".bmp" };
+
         private void Page_Load(object sender, EventArgs e)
         {
             String physicalApplicationPath = HttpContext.Current.Request.PhysicalApplicationPath;
@@ -17,6 +20,13 @@ namespace ValmeNia.ModelVirtualCasting.Web
                 String strFilename = Convert.ToString(Request.QueryString["filename"]);
                 strFilename = HttpUtility.HtmlDecode(strFilename);
                 strFilename = Path.GetFileName(strFilename);
+                if (Array.IndexOf(imageExtensions, Path.GetExtension(strFilename).ToLowerInvariant()) < 0)
+                {
+                    Response.Clear();
+                    Response.Write("error");
+                    Response.End();
+                    return;
+                }
 
                 String strPath = "Images";
                 String strFilePath = string.Format(@"{0}\{1}\{2}", physicalApplicationPath, strPath, strFilename);

@@ -52,9 +52,8 @@ namespace ValmeNia.ModelVirtualCasting.WPF
             {
                 if (message.NewValue.IsNotNull())
                 {
-                    // Drops the first character and the last two; for a command line such as
-                    // "C:\app.exe" followed by a space this leaves C:\app.exe.
-                    var executable = Environment.CommandLine.Substring(1, Environment.CommandLine.Length - 3);
+                    // The full path of the running program, whatever its command line holds.
+                    var executable = System.Reflection.Assembly.GetEntryAssembly().Location;
                     // Trims to five items before a possible insert, so at most six remain.
                     while (this.jumpList.JumpItems.Count > 5)
                         this.jumpList.JumpItems.RemoveAt(this.jumpList.JumpItems.Count - 1);

@@ -147,9 +147,9 @@ namespace ValmeNia.ModelVirtualCasting.Web.RiaServices {
                 return _NickName;
             }
             set {
-                this.ReportPropertyChanging("Nickname");
+                this.ReportPropertyChanging("NickName");
                 this._NickName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("Nickname");
+                this.ReportPropertyChanged("NickName");
             }
         }
         private string _NickName;

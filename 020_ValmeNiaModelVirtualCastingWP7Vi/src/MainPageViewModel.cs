@@ -165,6 +165,9 @@ namespace ValmeNia.ModelVirtualCasting.WP7.ViewModels
         /// </summary>
         void client_GetAllModelsCompleted(object sender, GetAllModelsCompletedEventArgs e)
         {
+            // Each load's client is done once it answers.
+            ((ModelsManagerClient)sender).GetAllModelsCompleted -= client_GetAllModelsCompleted;
+            ((ModelsManagerClient)sender).CloseAsync();
             SearchInProgessVisibility = System.Windows.Visibility.Collapsed;
             if (e.Cancelled)
                 return;

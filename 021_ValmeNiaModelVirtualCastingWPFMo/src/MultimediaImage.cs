@@ -52,7 +52,7 @@ namespace ValmeNia.ModelVirtualCasting.WPF.Models
         {
             get
             {
-                if (_imageSource == null)
+                if (_imageSource == null && this.stream != null)
                 {
                     // Reset the position. Otherwise it can be at the end.
                     this.stream.Position = 0;
@@ -87,7 +87,8 @@ namespace ValmeNia.ModelVirtualCasting.WPF.Models
                     Debug.WriteLine(value);
                     // Blocks until the download finishes; any failure is only written to debug
                     // output, leaving the sample with no images.
-                    this.CreateImage((WebRequest.Create(value).GetResponse().GetResponseStream()));
+                    using (var response = WebRequest.Create(value).GetResponse())
+                        this.CreateImage(response.GetResponseStream());
                 }
                 catch (Exception ex)
                 {

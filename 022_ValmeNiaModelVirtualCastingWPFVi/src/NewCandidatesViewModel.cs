@@ -49,6 +49,7 @@ namespace ValmeNia.ModelVirtualCasting.WPF.ViewModels
             var proxy = new ModelsManagerClient();
 
             var response = proxy.GetAllCandidates(new GetAllCandidatesRequest());
+            proxy.Close();
 
             operation.Post(
                 delegate

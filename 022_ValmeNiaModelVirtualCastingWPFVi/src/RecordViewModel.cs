@@ -175,8 +175,8 @@ namespace ValmeNia.ModelVirtualCasting.WPF.ViewModels
                 }
                 else
                 {
-                        var Proxy = new WebClient();
-                        Proxy.UploadFile(imageUri, "PUT", tempFileName);
+                        using (var Proxy = new WebClient())
+                            Proxy.UploadFile(imageUri, "PUT", tempFileName);
                 }
 
                 Multimedia = new MultimediaMovie(imageUri);
@@ -198,23 +198,34 @@ namespace ValmeNia.ModelVirtualCasting.WPF.ViewModels
 
             liveJob = new LiveJob();
 
-            // First() throws when no video or audio device exists; the failure reaches HandleError
-            // through the async wrapper.
-            LiveDeviceSource deviceSource = liveJob.AddDeviceSource(
-                liveJob.VideoDevices.First(),
-                liveJob.AudioDevices.First());
+            try
+            {
+                // First() throws when no video or audio device exists; the failure reaches
+                // HandleError through the async wrapper.
+                LiveDeviceSource deviceSource = liveJob.AddDeviceSource(
+                    liveJob.VideoDevices.First(),
+                    liveJob.AudioDevices.First());
 
-            liveJob.ActivateSource(deviceSource);
-            // The preset must be applied before encoding starts.
-            liveJob.ApplyPreset(LivePresets.VC1512kDSL4x3);
-            
-            liveJob.OutputFileName = tempFileName;
+                liveJob.ActivateSource(deviceSource);
+                // The preset must be applied before encoding starts.
+                liveJob.ApplyPreset(LivePresets.VC1512kDSL4x3);
 
-            // Preview is optional; recording works without a window set.
-            if(PreviewWindow.IsNotNull())
-                liveJob.OutputPreviewWindow = PreviewWindow;
+                liveJob.OutputFileName = tempFileName;
 
-            liveJob.StartEncoding();
+                // Preview is optional; recording works without a window set.
+                if(PreviewWindow.IsNotNull())
+                    liveJob.OutputPreviewWindow = PreviewWindow;
+
+                liveJob.StartEncoding();
+            }
+            catch
+            {
+                // A recording that cannot start releases its job and enables the command again.
+                liveJob.Dispose();
+                liveJob = null;
+                operation.Post(delegate { IsPreparing = false; }, null);
+                throw;
+            }
 
             operation.Post(
                 delegate

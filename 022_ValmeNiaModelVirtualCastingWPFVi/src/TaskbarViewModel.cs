@@ -46,11 +46,13 @@ namespace ValmeNia.ModelVirtualCasting.WPF.ViewModels
         {
             var service = GetTaskService();
             service.OpenWebSite(site);
+            ((ICommunicationObject)service).Close();
         }
         public void ShowModel(int modelHash)
         {
             var service = GetTaskService();
             service.ShowModel(modelHash);
+            ((ICommunicationObject)service).Close();
         }
 
         static ITaskService GetTaskService()

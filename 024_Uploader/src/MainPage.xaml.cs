@@ -138,7 +138,7 @@ namespace Uploader
             var uri = new Uri(string.Format(remoteUploadPage,
                         o.Total,
                         o.Current,
-                        o.ItemName));
+                        Uri.EscapeDataString(o.ItemName)));
             var request = WebRequest.Create(uri) as HttpWebRequest;
             request.Method = "POST";
             var state = new CallState { Request = request, Item = o };
@@ -173,18 +173,31 @@ namespace Uploader
             var myItem = state.Item;
             var httpWebRequest = state.Request;
 
-            var response = httpWebRequest.EndGetResponse(asyncResult) as HttpWebResponse;
-            Stream st = response.GetResponseStream();
-            StreamReader sr = new StreamReader(st);
-            string ret = sr.ReadToEnd();
+            string ret;
+            try
+            {
+                using (var response = httpWebRequest.EndGetResponse(asyncResult) as HttpWebResponse)
+                {
+                    Stream st = response.GetResponseStream();
+                    using (StreamReader sr = new StreamReader(st))
+                        ret = sr.ReadToEnd();
+                }
+            }
+            catch (WebException ex)
+            {
+                // An error status or a failed network counts as a refused chunk.
+                ret = ex.Message;
+            }
 
             // An empty reply accepts the chunk. Any text aborts this file, and the row then shows
             // "errore".
             if (string.IsNullOrEmpty(ret))
             {
+                // The chunk just sent, read before Current moves on to the next one.
+                int current = myItem.Current;
                 this.Dispatcher.BeginInvoke(() =>
                 {
-                    myItem.UploaderItem.UploadingImage.Width = 30 * myItem.Current;
+                    myItem.UploaderItem.UploadingImage.Width = 30 * current;
                 });
                 myItem.Current = myItem.Current + 1;
                 if (myItem.Current <= myItem.Total)
@@ -237,13 +250,16 @@ namespace Uploader
 
             string str = System.Windows.Browser.HtmlPage.Document.DocumentUri.AbsoluteUri;
             string page = System.Windows.Browser.HtmlPage.Document.DocumentUri.LocalPath.Replace("/","");
-            string Base_Uri = str.Replace(page, "");
+            // A page served at the site root has no name to remove.
+            string Base_Uri = string.IsNullOrEmpty(page) ? str : str.Replace(page, "");
 
 
             if (!string.IsNullOrEmpty(System.Windows.Browser.HtmlPage.Document.DocumentUri.Query))
                 Base_Uri = Base_Uri.Replace(System.Windows.Browser.HtmlPage.Document.DocumentUri.Query, "");
-            Base_Uri = Base_Uri.Replace(System.Windows.Browser.HtmlPage.Document.DocumentUri.AbsolutePath, "");
-            Base_Uri = Base_Uri.Replace(System.Windows.Browser.HtmlPage.Document.DocumentUri.Fragment, "");
+            // The path gives way to "/", so the root keeps the slash that the page names follow.
+            Base_Uri = Base_Uri.Replace(System.Windows.Browser.HtmlPage.Document.DocumentUri.AbsolutePath, "/");
+            if (!string.IsNullOrEmpty(System.Windows.Browser.HtmlPage.Document.DocumentUri.Fragment))
+                Base_Uri = Base_Uri.Replace(System.Windows.Browser.HtmlPage.Document.DocumentUri.Fragment, "");
 
             return Base_Uri;
         }

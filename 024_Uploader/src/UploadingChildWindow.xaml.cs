@@ -85,6 +85,10 @@ namespace Uploader
 
         private void SaveImageButton_Click(object sender, RoutedEventArgs e)
         {
+            // Files started on load upload until nItems is back to zero; a second chain would
+            // share their Current.
+            if (nItems > 0)
+                return;
             foreach (var o in oList)
             {
                 UploadImage(o);
@@ -97,7 +101,7 @@ namespace Uploader
             var uri = new Uri(string.Format(remoteUploadPage,
                         o.Total,
                         o.Current,
-                        o.ItemName));
+                        Uri.EscapeDataString(o.ItemName)));
             var request = WebRequest.Create(uri) as HttpWebRequest;
             request.Method = "POST";
             var state = new CallState { Request = request, Item = o };
@@ -134,20 +138,33 @@ namespace Uploader
             var myItem = state.Item;
             var httpWebRequest = state.Request;
 
-            var response = httpWebRequest.EndGetResponse(asyncResult) as HttpWebResponse;
-            Stream st = response.GetResponseStream();
-            StreamReader sr = new StreamReader(st);
-            string ret = sr.ReadToEnd();
+            string ret;
+            try
+            {
+                using (var response = httpWebRequest.EndGetResponse(asyncResult) as HttpWebResponse)
+                {
+                    Stream st = response.GetResponseStream();
+                    using (StreamReader sr = new StreamReader(st))
+                        ret = sr.ReadToEnd();
+                }
+            }
+            catch (WebException ex)
+            {
+                // An error status or a failed network counts as a refused chunk, so the file
+                // still reaches ResetUploadingImageBar.
+                ret = ex.Message;
+            }
 
             // An empty reply means the chunk was accepted. Any text stops this file's remaining
             // chunks and marks it as failed.
             if (string.IsNullOrEmpty(ret))
             {
                 // This callback is not on the UI thread, so controls are changed only through the
-                // Dispatcher.
+                // Dispatcher, with the chunk just sent read before Current moves on.
+                int current = myItem.Current;
                 this.Dispatcher.BeginInvoke(() =>
                 {
-                    myItem.UploaderItem.UploadingImage.Width = 30 * myItem.Current;
+                    myItem.UploaderItem.UploadingImage.Width = 30 * current;
                 });
                 // Current must advance before UploadImage, because both the URI and the buffer
                 // offset are taken from it.

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Entity;
 using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Infrastructure;
 using System.Linq;
 using System.Transactions;
 
@@ -33,8 +34,9 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework.Wrappers
 
                     commands.ForEach(c =>
                     {
-                        // The cast throws unless the context's connection is an EntityConnection.
-                        c.Connection = (EntityConnection) _context.Database.Connection;
+                        // The object context's EntityConnection wraps the store connection opened
+                        // above.
+                        c.Connection = (EntityConnection) ((IObjectContextAdapter) _context).ObjectContext.Connection;
                         c.ExecuteNonQuery();
                     });
 
@@ -52,8 +54,10 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework.Wrappers
 
             if (createNewContextAfterSaveChanges)
             {
-                // Sets returned earlier by CreateDbSet stay bound to the previous context, and its
-                // tracked entities are not carried over.
+                // The previous context is disposed, with the connection opened above: sets returned
+                // earlier by CreateDbSet stay bound to it, and its tracked entities are not carried
+                // over.
+                _context.Dispose();
                 _context = new ModelVirtualCastingEntities(Configuration.ConnectionString);
             }
         }

@@ -176,6 +176,9 @@ namespace ValmeNia.ModelVirtualCasting.Web.Tests.Services
             File.Delete(file);
 
             Assert.AreEqual("error", Send("GET", "UploadImage.aspx"));
+            // only pictures are stored
+            Assert.AreEqual("error", Send("POST", "UploadImage.aspx?current=1&total=1&filename=upload-test.txt", "application/octet-stream", "notes"));
+            Assert.IsFalse(File.Exists(Path.ChangeExtension(file, ".txt")));
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using System.ServiceModel;
 using System.Windows;
 using ValmeNia.ModelVirtualCasting.Silverlight.Helpers;
 using ValmeNia.ModelVirtualCasting.Silverlight.ModelVirtualCastingServices;
@@ -13,13 +14,13 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight.Models
     /// </summary>
     public class DataModelsServiceModel : IDataModelsModel
     {
-        private readonly ModelsManagerClient modelsClient;
+        private ModelsManagerClient modelsClient;
 
         public DataModelsServiceModel()
         {
             modelsClient = new ModelsManagerClient();
-            // The handler is attached once, here. Every GetAllModelsAsync call reports back
-            // through it.
+            // The handler is attached here, and to each client that replaces a used one. Every
+            // GetAllModelsAsync call reports back through it.
             modelsClient.GetAllModelsCompleted += modelsClient_GetAllModelsCompleted;
         }
 
@@ -27,6 +28,13 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight.Models
 
         public void GetAllModels()
         {
+            // A client closed by an earlier load, or faulted by a failed one, is replaced, so a
+            // refresh can call again.
+            if (modelsClient.State == CommunicationState.Closed || modelsClient.State == CommunicationState.Faulted)
+            {
+                modelsClient = new ModelsManagerClient();
+                modelsClient.GetAllModelsCompleted += modelsClient_GetAllModelsCompleted;
+            }
             modelsClient.GetAllModelsAsync(null);
         }
 
@@ -46,9 +54,10 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight.Models
 
         private void modelsClient_GetAllModelsCompleted(object sender, GetAllModelsCompletedEventArgs e)
         {
-            // Success needs both a result and no error. Any other outcome raises DataLoadingError
-            // with e.Error as given.
-            if (e.Result != null && e.Error == null)
+            // Success needs both no error and a result; Result is read only when there is no error,
+            // since reading it throws otherwise. Any other outcome raises DataLoadingError with
+            // e.Error as given.
+            if (e.Error == null && e.Result != null)
             {
                 var result = e.Result;
 

@@ -55,8 +55,8 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight.BackOffice.ViewModels
             SaveCommand = new RelayCommand<object>(Save, CanSave);
             
             // Any Tuple<bool, string> sent through the default messenger replaces the processing
-            // state, whoever sends it.
-            Messenger.Default.Register<Tuple<bool, string>>(this, (m) => { Processing = m; });
+            // state, whoever sends it, and the load button follows it.
+            Messenger.Default.Register<Tuple<bool, string>>(this, (m) => { Processing = m; LoadCommand.RaiseCanExecuteChanged(); });
             // Any IList message replaces the current items; every element must be a People or the
             // foreach cast throws.
             Messenger.Default.Register<IList>(this, (items) => 
@@ -180,8 +180,7 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight.BackOffice.ViewModels
         }
 
         /// <summary>
-        /// Disabled while processing, but nothing here raises CanExecuteChanged when Processing
-        /// changes, so the button state only updates when the ribbon requeries.
+        /// Disabled while processing; a processing message raises CanExecuteChanged.
         /// </summary>
         public bool CanLoad(object parameter)
         {

@@ -42,9 +42,9 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight.BackOffice.ViewModels
             {
                 if (result.Error != null)
                 {
-                    // The flag stays true on failure, so receivers get the error text with the
-                    // busy flag still set.
-                    Processing = Tuple.Create(true, result.Error.Message);
+                    // The load has ended, so receivers get the error text with the busy flag
+                    // cleared.
+                    Processing = Tuple.Create(false, result.Error.Message);
                 }
                 else
                 {

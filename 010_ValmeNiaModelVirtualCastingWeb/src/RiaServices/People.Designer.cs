@@ -180,9 +180,9 @@ namespace ValmeNia.ModelVirtualCasting.Web.RiaServices
             }
             set
             {
-                this.ReportPropertyChanging("Nickname");
+                this.ReportPropertyChanging("NickName");
                 this._NickName = StructuralObject.SetValidValue(value, false);
-                this.ReportPropertyChanged("Nickname");
+                this.ReportPropertyChanged("NickName");
             }
         }
         private global::System.String _NickName;

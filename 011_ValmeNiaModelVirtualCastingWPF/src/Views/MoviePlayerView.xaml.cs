@@ -24,11 +24,14 @@ namespace ValmeNia.ModelVirtualCasting.WPF.Views
         }
 
         /// <summary>
-        /// All modes so scale, rotation and translation deltas all arrive in ManipulationDelta.
+        /// All modes so scale, rotation and translation deltas all arrive in ManipulationDelta. The
+        /// window is the container, so the deltas are measured against it and not against the
+        /// element that moves.
         /// </summary>
         private void imageContainer_ManipulationStarting(object sender, ManipulationStartingEventArgs e)
         {
             e.Mode = ManipulationModes.All;
+            e.ManipulationContainer = this;
         }
 
         private void imageContainer_ManipulationDelta(object sender, ManipulationDeltaEventArgs e)

@@ -82,6 +82,15 @@ namespace ValmeNia.ModelVirtualCasting.WPF.ViewModels.Command
         #endregion
 
         /// <summary>
+        /// The interface's event, through the two accessor methods above.
+        /// </summary>
+        event global::System.EventHandler global::System.Windows.Input.ICommand.CanExecuteChanged
+        {
+            add { this.add_CanExecuteChanged(value); }
+            remove { this.remove_CanExecuteChanged(value); }
+        }
+
+        /// <summary>
         ///RaiseCanExecuteChanged (ByVal Boolean) : Void
         ///</summary>
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("RaiseCanExecuteChanged@1")]

@@ -84,6 +84,14 @@ namespace ValmeNia.ModelVirtualCasting.WPF.ViewModels.Command
         }
 
         /// <summary>
+        /// The interface's event, through the two accessor methods above.
+        /// </summary>
+        event global::System.EventHandler global::System.Windows.Input.ICommand.CanExecuteChanged {
+            add { this.add_CanExecuteChanged(value); }
+            remove { this.remove_CanExecuteChanged(value); }
+        }
+
+        /// <summary>
         /// Shadows the ValmeNia.ModelVirtualCasting.WPF.ViewModels.Command.RelayCommand`1.RaiseCanExecuteChanged.
         /// </summary>
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("RaiseCanExecuteChanged@1")]

@@ -119,6 +119,14 @@ namespace ValmeNia.ModelVirtualCasting.WPF.ViewModels.Proxy
         }
         
         /// <summary>
+        /// The interface's event, through the two accessor methods above.
+        /// </summary>
+        event System.ComponentModel.PropertyChangedEventHandler System.ComponentModel.INotifyPropertyChanged.PropertyChanged {
+            add { this.add_PropertyChanged(value); }
+            remove { this.remove_PropertyChanged(value); }
+        }
+        
+        /// <summary>
         /// Calls the target's own RaisePropertyChanged. Handlers attached through
         /// add_PropertyChanged receive whatever name is given here, null included.
         /// </summary>

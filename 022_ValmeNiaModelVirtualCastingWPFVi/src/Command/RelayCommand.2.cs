@@ -88,9 +88,9 @@ namespace ValmeNia.ModelVirtualCasting.WPF.ViewModels.Command
         /// </summary>
         public bool CanExecute(object parameter)
         {
-            // The parameter must be a T. Null passes the cast when T is a reference type, but
-            // fails it when T is a value type.
-            return _canExecute == null || _canExecute((T)parameter);
+            // The parameter must be a T. Null, as WPF passes before a parameter binding resolves,
+            // reaches the predicate as default(T), so a value type gets its default value.
+            return _canExecute == null || _canExecute((T)(parameter ?? default(T)));
         }
 
         /// <summary>
