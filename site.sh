@@ -23,7 +23,7 @@ start() {
   mkdir -p "$run/nginx" "$web/App_Data" "$web/Images"
   dotnet build "$web" -nologo -v quiet
   [ -f "$web/App_Data/ModelVirtualCasting.db" ] ||
-    "$top/002_ValmeNiaModelVirtualCastingEntit/Database/create-database.sh" "$web/App_Data/ModelVirtualCasting.db"
+    "$top/ValmeNia.ModelVirtualCasting.EntityFramework/Database/create-database.sh" "$web/App_Data/ModelVirtualCasting.db"
 
   MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$web" /socket=tcp:127.0.0.1:$fastcgi_port \
     > "$run/fastcgi.log" 2>&1 &

@@ -1,4 +1,4 @@
--- SQLite schema of the Code-First mapping in src/ModelVirtualCastingEntities.cs
+-- SQLite schema of the Code-First mapping in ModelVirtualCastingEntities.cs
 -- (EF's SQLite provider cannot create a database). Dates are ISO 8601 text.
 CREATE TABLE Countries (
     CountryID INTEGER PRIMARY KEY AUTOINCREMENT,
