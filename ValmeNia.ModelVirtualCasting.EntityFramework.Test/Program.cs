@@ -11,7 +11,7 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework.Test
         static void Main(string[] args)
         {
                 var candidateRepo = ApplicationContext.Current.Candidates;
-                System.Diagnostics.Stopwatch sw = new Stopwatch();
+                Stopwatch sw = new Stopwatch();
                 // One stopwatch spans all three loads, so the printed time is their combined
                 // total, not a per-strategy figure.
                 sw.Start();
@@ -30,11 +30,11 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework.Test
         }
         private static void WriteCandidate(IQueryable<Candidate> candidates)
         {
-            foreach (var user in candidates)
+            foreach (var candidate in candidates)
             {
                 // JobLevel can be null, for example when the query neither includes nor lazily
                 // loads it, so an empty string is printed in its place.
-                Console.WriteLine("{0}-{1}", user.FirstName + user.LastName, user.JobLevel == null ? String.Empty : user.JobLevel.JobLevelName);
+                Console.WriteLine("{0}-{1}", candidate.FirstName + candidate.LastName, candidate.JobLevel == null ? String.Empty : candidate.JobLevel.JobLevelName);
             }
            
         }
