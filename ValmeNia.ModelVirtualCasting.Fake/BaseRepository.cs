@@ -21,7 +21,7 @@ namespace ValmeNia.ModelVirtualCasting.Fake
             if (!(instance is T))
                 throw new InvalidCastException();
 
-            return instance as T;
+            return instance;
         } 
     }
 }
