@@ -50,10 +50,8 @@ namespace ValmeNia.ModelVirtualCasting.Web.Tests.Controllers
 
             range.Add(third);
 
-            var models = range;
-
             // The repository runs its query over this in-memory set, so no database is needed.
-            var data = new FakeDbSet<Model>(models);
+            var data = new FakeDbSet<Model>(range);
 
             ModelRepository repository = new ModelRepository(data);
 
