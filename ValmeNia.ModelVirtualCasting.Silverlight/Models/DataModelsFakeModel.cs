@@ -31,8 +31,6 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight.Models
         /// </summary>
         public void GetAllModels()
         {
-            ObservableCollection<Model> result;
-
             // Seven models, each with two images followed by one video. The lists contain both
             // Multimedia subtypes, Image and Video. Code that walks Multimedia has to handle each
             // by its runtime type. Every model shares the same video file name.
@@ -220,11 +218,9 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight.Models
                                           }
                                   };
 
-            result = models;
-
             // A new collection and new Model objects are built on every call. Changes one caller
             // makes to the list are not seen by later callers.
-            OnAllModelsLoadCompleted(result);
+            OnAllModelsLoadCompleted(models);
         }
 
         /// <summary>

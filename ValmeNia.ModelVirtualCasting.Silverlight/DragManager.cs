@@ -117,7 +117,7 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight
         /// <summary>
         /// Shared by every draggable element; set on button down and cleared on button up.
         /// </summary>
-        static bool _isMouseCapured;
+        static bool _isMouseCaptured;
         static Point _mouseLastPosition;
         /// <summary>
         /// The dock currently under the dragged element, or null; on release it decides whether the
@@ -128,7 +128,7 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight
         private static void element_MouseMove(object sender, MouseEventArgs e)
         {
             UIElement element = (UIElement)sender;
-            if (_isMouseCapured)
+            if (_isMouseCaptured)
             {
                 TranslateTransform translateTransform = GetTranslateTransform(element);
                 // Positions are relative to the root (null), so the offset grows by the pointer
@@ -146,18 +146,18 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight
 
                 // Only dock elements under the same parent that overlap the element's full
                 // rectangle count, and the first match is used.
-                UIElement u = VisualTreeHelper.FindElementsInHostCoordinates(new Rect(p.X, p.Y,
+                UIElement dock = VisualTreeHelper.FindElementsInHostCoordinates(new Rect(p.X, p.Y,
                     ((FrameworkElement)element).ActualWidth, ((FrameworkElement)element).ActualHeight),
                     (UIElement)VisualTreeHelper.GetParent(element)).Where(ui => (bool)ui.GetValue(IsDragDockProperty)).FirstOrDefault();
-                if (u != null)
+                if (dock != null)
                 {
-                    if (_currentDockItem != u)
+                    if (_currentDockItem != dock)
                     {
-                        _currentDockItem = u;
+                        _currentDockItem = dock;
                     }
                     // The dock's filter flag is copied while hovering; it is not reset when the
                     // element leaves the dock.
-                    element.SetValue(FilterRightDataProperty, (bool)u.GetValue(FilterRightDataProperty));
+                    element.SetValue(FilterRightDataProperty, (bool)dock.GetValue(FilterRightDataProperty));
                 }
                 else
                 {
@@ -170,7 +170,7 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight
         {
             UIElement element = (UIElement)sender;
 
-            _isMouseCapured = false;
+            _isMouseCaptured = false;
             // Releasing capture stops mouse events from arriving once the pointer is outside the
             // element.
             element.ReleaseMouseCapture();
@@ -224,7 +224,7 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight
             TranslateTransform translateTransform = GetTranslateTransform(element);
             // Root-relative start point, matching the positions used in the move handler.
             _mouseLastPosition = e.GetPosition(null);
-            _isMouseCapured = true;
+            _isMouseCaptured = true;
             // Capture keeps move and up events coming even when the pointer outruns the element.
             element.CaptureMouse();
         }

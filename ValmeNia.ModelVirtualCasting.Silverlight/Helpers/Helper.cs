@@ -27,22 +27,22 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight.Helpers
         /// <returns></returns>
         public static string GetBaseUri(string absoluteDocumentPath)
         {
-            string _baseUri = string.Empty;
+            string baseUri = string.Empty;
 
             // If the page document cannot be read, the base stays empty and only
             // absoluteDocumentPath is returned.
             try
             {
-                _baseUri = HtmlPage.Document.DocumentUri.AbsoluteUri;
+                baseUri = HtmlPage.Document.DocumentUri.AbsoluteUri;
                 // Trims the last segment together with its slash, so a page ending in
                 // /app/Page.aspx gives a base ending in /app. A URI that ends in a slash is kept
                 // as is.
-                int i = _baseUri.LastIndexOf("/");
+                int i = baseUri.LastIndexOf("/");
                 if (i > 1)
                 {
-                    int delta = _baseUri.Length - i;
+                    int delta = baseUri.Length - i;
                     if (delta > 1)
-                        _baseUri = _baseUri.Remove(i, delta);
+                        baseUri = baseUri.Remove(i, delta);
                 }
             }
             catch
@@ -50,10 +50,10 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight.Helpers
                 
             }
 
-            _baseUri = string.Format("{0}{1}", _baseUri, absoluteDocumentPath);
+            baseUri = string.Format("{0}{1}", baseUri, absoluteDocumentPath);
             // Also cached in BaseUri for later callers.
-            Helper.BaseUri = _baseUri;
-            return _baseUri;
+            Helper.BaseUri = baseUri;
+            return baseUri;
         }
     }
 }
