@@ -15,7 +15,7 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight.BackOffice.Manager
         /// </summary>
         public static string GetBaseUri()
         {
-            return ("http://localhost:39956/");
+            return "http://localhost:39956/";
         }
 
         /// <summary>

@@ -203,14 +203,14 @@ namespace ValmeNia.ModelVirtualCasting.Silverlight.BackOffice.ViewModels
         /// </summary>
         public void Copy(object parameter)
         {
-            string temp = string.Empty;
+            string text = string.Empty;
             foreach (var item in Items)
             {
-                temp += Helper.ObjectToString(item);
+                text += Helper.ObjectToString(item);
             }
             // Silverlight permits clipboard access only from a user-initiated action and may
             // prompt the user; an empty list yields empty text.
-            Clipboard.SetText(temp);
+            Clipboard.SetText(text);
         }
 
         public bool CanCopy(object parameter)
