@@ -1,10 +1,11 @@
 #!/usr/bin/env bash
-# Starts or stops the web site (010) on http://localhost:39956/: its SQLite database (made from the
-# scripts on the first start), mono-fastcgi-server4 on 127.0.0.1:39957, and nginx in front of it.
+# Starts or stops the web site (ValmeNia.ModelVirtualCasting.Web) on http://localhost:39956/: its
+# SQLite database (made from the scripts on the first start), mono-fastcgi-server4 on
+# 127.0.0.1:39957, and nginx in front of it.
 #   ./site.sh start | stop
 set -euo pipefail
 top=$(dirname "$(readlink -f "$0")")
-web="$top/010_ValmeNiaModelVirtualCastingWeb"
+web="$top/ValmeNia.ModelVirtualCasting.Web"
 run="$top/.run"
 port=39956
 fastcgi_port=39957

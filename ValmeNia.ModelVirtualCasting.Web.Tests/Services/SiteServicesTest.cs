@@ -168,7 +168,7 @@ namespace ValmeNia.ModelVirtualCasting.Web.Tests.Services
         [TestMethod]
         public void Upload_JoinsTheChunks_OrAnswersError()
         {
-            string file = Path.Combine(top, "010_ValmeNiaModelVirtualCastingWeb", "Images", "upload-test.jpg");
+            string file = Path.Combine(top, "ValmeNia.ModelVirtualCasting.Web", "Images", "upload-test.jpg");
             File.Delete(file);
             Send("POST", "UploadImage.aspx?current=1&total=2&filename=upload-test.jpg", "application/octet-stream", "first-");
             Send("POST", "UploadImage.aspx?current=2&total=2&filename=upload-test.jpg", "application/octet-stream", "second");

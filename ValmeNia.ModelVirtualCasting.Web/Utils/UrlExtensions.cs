@@ -46,8 +46,7 @@ namespace ValmeNia.ModelVirtualCasting.Web.Utils
             // In the case where the IsIPad capability is not available, its
             // value is null, and calling "ToString()" on it would raise a
             // 'Object reference not set to an instance of an object"
-            bool isIpad = (isiPad != null) && (isiPad.ToString() == true.ToString());
-            return isIpad;
+            return (isiPad != null) && (isiPad.ToString() == true.ToString());
         }
     }
 }
