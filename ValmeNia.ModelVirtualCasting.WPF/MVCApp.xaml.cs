@@ -60,7 +60,7 @@ namespace ValmeNia.ModelVirtualCasting.WPF
 
                     // The model's hash code is the argument a later instance sends back through
                     // ShowModel; a model already listed is not added again.
-                    var arg = "ShowModel " + ((object)message.NewValue).GetHashCode().ToString();
+                    var arg = "ShowModel " + message.NewValue.GetHashCode().ToString();
                     if (!this.jumpList.JumpItems.OfType<JumpTask>().Any(j => j.Arguments == arg))
                         this.jumpList.JumpItems.Insert(0, new JumpTask
                         {

@@ -16,7 +16,7 @@ namespace ValmeNia.ModelVirtualCasting.WPF.Views
 	public partial class MainView : Window
 	{
         private ImageSource recordImage;
-        private System.Windows.Threading.DispatcherTimer recordTimer;
+        private DispatcherTimer recordTimer;
 
 		public MainView()
 		{
@@ -73,7 +73,7 @@ namespace ValmeNia.ModelVirtualCasting.WPF.Views
 
         private void PrepareRecordTimer()
         {
-            this.recordTimer = new System.Windows.Threading.DispatcherTimer();
+            this.recordTimer = new DispatcherTimer();
             this.recordTimer.Interval = TimeSpan.FromSeconds(1);
             this.recordTimer.Tick += this.recordTimer_Tick;
             // The pack URI requires record.png to be built into the assembly as a resource.
