@@ -11,6 +11,6 @@ namespace ValmeNia.ModelVirtualCasting.WCF.Contracts
     [DataContract(Namespace = "http://schemas.valmenia.example/ModelVirtualCasting/Services/GetAllModelsRequest")]
     public class GetAllModelsRequest : IExtensibleDataObject
     {
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+        public ExtensionDataObject ExtensionData { get; set; }
     }
 }

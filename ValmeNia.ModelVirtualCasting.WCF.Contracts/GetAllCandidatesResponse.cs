@@ -12,6 +12,6 @@ namespace ValmeNia.ModelVirtualCasting.WCF.Contracts
         [DataMember(Name = "Models", IsRequired = true, Order = 0)]
         public Model[] Models { get; set; }
 
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+        public ExtensionDataObject ExtensionData { get; set; }
     }
 }

@@ -68,7 +68,7 @@ namespace ValmeNia.ModelVirtualCasting.WCF.Contracts
         }
 
         public override object
-            ConvertFrom(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+            ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
         {
             T defaultValue = default(T);
             // For a reference type default(T) is null, so this falls through to new T(), which the

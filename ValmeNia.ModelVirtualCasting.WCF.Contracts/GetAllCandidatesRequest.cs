@@ -18,6 +18,6 @@ namespace ValmeNia.ModelVirtualCasting.WCF.Contracts
     [DataContract(Namespace = "http://schemas.valmenia.example/ModelVirtualCasting/Services/GetAllCandidatesRequest")]
     public class GetAllCandidatesRequest : IExtensibleDataObject
     {
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+        public ExtensionDataObject ExtensionData { get; set; }
     }
 }
