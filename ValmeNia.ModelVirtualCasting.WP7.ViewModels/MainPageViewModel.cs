@@ -6,7 +6,6 @@ using ValmeNia.ModelVirtualCasting.WP7.Services.ModelsManager;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using System.Windows.Data;
-using System.ComponentModel;
 using GalaSoft.MvvmLight.Messaging;
 using ValmeNia.ModelVirtualCasting.WP7.ViewModels.Messages;
 
@@ -35,7 +34,7 @@ namespace ValmeNia.ModelVirtualCasting.WP7.ViewModels
         {
             // Shown before the call starts; the completed handler collapses it again on every
             // outcome, including cancellation and error.
-            SearchInProgessVisibility = System.Windows.Visibility.Visible;
+            SearchInProgessVisibility = Visibility.Visible;
             client = new ModelsManagerClient();
             client.GetAllModelsCompleted += client_GetAllModelsCompleted;
             client.GetAllModelsAsync(new GetAllModelsRequest());
@@ -168,7 +167,7 @@ namespace ValmeNia.ModelVirtualCasting.WP7.ViewModels
             // Each load's client is done once it answers.
             ((ModelsManagerClient)sender).GetAllModelsCompleted -= client_GetAllModelsCompleted;
             ((ModelsManagerClient)sender).CloseAsync();
-            SearchInProgessVisibility = System.Windows.Visibility.Collapsed;
+            SearchInProgessVisibility = Visibility.Collapsed;
             if (e.Cancelled)
                 return;
             if (e.Error != null)
