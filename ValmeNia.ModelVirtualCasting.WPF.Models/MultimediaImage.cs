@@ -18,12 +18,12 @@ namespace ValmeNia.ModelVirtualCasting.WPF.Models
 
         private Stream stream;
 
-        protected void CreateImage(Stream ostream)
+        protected void CreateImage(Stream source)
         {
             // Copies the source into a private buffer so the full image can be decoded later,
             // after the caller's stream is gone or used up.
             stream = new MemoryStream();
-            ostream.CopyTo(stream);
+            source.CopyTo(stream);
             stream.Position = 0;
 
             var bi = new BitmapImage();

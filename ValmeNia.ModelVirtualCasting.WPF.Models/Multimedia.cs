@@ -54,7 +54,7 @@ namespace ValmeNia.ModelVirtualCasting.WPF.Models
             if (TypeDescriptor.GetProperties(this)[propertyName] == null)
             {
                 string msg = "Invalid property name: " + propertyName;
-                System.Diagnostics.Debug.Fail(msg);
+                Debug.Fail(msg);
             }
         }
 
