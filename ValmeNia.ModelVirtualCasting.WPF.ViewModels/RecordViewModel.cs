@@ -165,21 +165,21 @@ namespace ValmeNia.ModelVirtualCasting.WPF.ViewModels
             {
                 // A random name like 3f2a...e1.wmv avoids clashes; IsFile decides between a file
                 // move and an HTTP upload.
-                Uri imageUri = new Uri(Configuration.BaseImageUrl + Guid.NewGuid().ToString("N") + ".wmv");
+                Uri movieUri = new Uri(Configuration.BaseImageUrl + Guid.NewGuid().ToString("N") + ".wmv");
 
-                if (imageUri.IsFile)
+                if (movieUri.IsFile)
                 {
                     Thread.Sleep(10000);
-                    File.Move(tempFileName, Path.GetFullPath(imageUri.AbsolutePath));
+                    File.Move(tempFileName, Path.GetFullPath(movieUri.AbsolutePath));
 
                 }
                 else
                 {
-                        using (var Proxy = new WebClient())
-                            Proxy.UploadFile(imageUri, "PUT", tempFileName);
+                        using (var client = new WebClient())
+                            client.UploadFile(movieUri, "PUT", tempFileName);
                 }
 
-                Multimedia = new MultimediaMovie(imageUri);
+                Multimedia = new MultimediaMovie(movieUri);
             }
             finally
             {

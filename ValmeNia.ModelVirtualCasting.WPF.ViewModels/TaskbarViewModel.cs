@@ -22,7 +22,7 @@ namespace ValmeNia.ModelVirtualCasting.WPF.ViewModels
     /// Single makes the host dispatch calls to this very view model instance. Reentrant lets
     /// another call enter while this one is calling out.
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = System.ServiceModel.InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Reentrant)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Reentrant)]
     public class TaskbarViewModel : AsyncViewModel, ITaskService
     {
         const string NAMED_PIPE_URI = "net.pipe://localhost/ModelVirtualCasting";
@@ -57,8 +57,7 @@ namespace ValmeNia.ModelVirtualCasting.WPF.ViewModels
 
         static ITaskService GetTaskService()
         {
-            ITaskService proxy = ChannelFactory<ITaskService>.CreateChannel(new NetNamedPipeBinding(), new EndpointAddress(NAMED_PIPE_URI));
-            return proxy;
+            return ChannelFactory<ITaskService>.CreateChannel(new NetNamedPipeBinding(), new EndpointAddress(NAMED_PIPE_URI));
         }
 
         protected override void Dispose(bool disposing)
