@@ -11,7 +11,7 @@ namespace ValmeNia.ModelVirtualCasting.WPF.ViewModels.Test
         /// Attende finche "predicate" non torna true
         /// </summary>
         /// <returns>true finche non arriva il timeout</returns>
-        public static bool WairFor<T>(T obj, Func<T, bool> predicate, TimeSpan timeout)
+        public static bool WaitFor<T>(T obj, Func<T, bool> predicate, TimeSpan timeout)
         {
             Stopwatch sw = new Stopwatch();
             sw.Start();
