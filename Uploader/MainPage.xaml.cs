@@ -3,7 +3,6 @@ using System.IO;
 using System.Net;
 using System.Windows;
 using System.Windows.Controls;
-using Uploader;
 using System.Windows.Documents;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
@@ -26,7 +25,7 @@ namespace Uploader
         /// Helper.GetBaseUri is appended directly in front of this, so the base must end with "/".
         /// </summary>
         private string remoteUploadPage = "UploadImage.aspx?total={0}&current={1}&filename={2}";
-        List<Obj> oList = new List<Obj>();
+        List<UploadingFile> uploads = new List<UploadingFile>();
         int nItems = 0;
 
         public MainPage()
@@ -43,30 +42,30 @@ namespace Uploader
                 this.Dispatcher.BeginInvoke(() =>
                 {
                     UploadingItemContainer.Children.Clear();
-                    oList.Clear();
+                    uploads.Clear();
                     foreach (FileInfo file in Files)
                     {
                         nItems++;
                         var item = new UploaderItem();
                         
-                        var o = new Obj();
+                        var upload = new UploadingFile();
                         using (var stream = file.OpenRead())
                         {
                             var length = (int)stream.Length;
-                            o.Buffer = new byte[length];
-                            o.Chunk = o.Buffer.Length / o.Total;
-                            stream.Read(o.Buffer, 0, length);
+                            upload.Buffer = new byte[length];
+                            upload.Chunk = upload.Buffer.Length / upload.Total;
+                            stream.Read(upload.Buffer, 0, length);
                         }
                         // Ticks are prefixed so that repeated names still give distinct names.
                         // With "photo.jpg" this is "<ticks>photo.jpg.jpg", because Name already
                         // holds the extension.
-                        o.ItemName = string.Format("{0}{1}{2}", DateTime.Now.Ticks.ToString(), file.Name, file.Extension);
+                        upload.ItemName = string.Format("{0}{1}{2}", DateTime.Now.Ticks.ToString(), file.Name, file.Extension);
 
 
                         item.ImageName.Text = file.Name;
                         UploadingItemContainer.Children.Add(item);
-                        o.UploaderItem = item;
-                        oList.Add(o);
+                        upload.UploaderItem = item;
+                        uploads.Add(upload);
                     }
                 });
             }
@@ -77,7 +76,7 @@ namespace Uploader
             Files = files;
         }
 
-        private void BrowsImageButton_Click(object sender, RoutedEventArgs e)
+        private void BrowseImageButton_Click(object sender, RoutedEventArgs e)
         {
             var dialog = new OpenFileDialog();
             dialog.Multiselect = true;
@@ -86,7 +85,7 @@ namespace Uploader
                 this.Dispatcher.BeginInvoke(() =>
                 {
                     UploadingItemContainer.Children.Clear();
-                    oList.Clear();
+                    uploads.Clear();
                     // A new selection replaces the list, so the counter restarts instead of adding
                     // to files from an earlier pick.
                     nItems = 0;
@@ -95,21 +94,21 @@ namespace Uploader
                         nItems++;
                         var item = new UploaderItem();
 
-                        var o = new Obj();
+                        var upload = new UploadingFile();
                         using (var stream = file.OpenRead())
                         {
                             var length = (int)stream.Length;
-                            o.Buffer = new byte[length];
-                            o.Chunk = o.Buffer.Length / o.Total;
-                            stream.Read(o.Buffer, 0, length);
+                            upload.Buffer = new byte[length];
+                            upload.Chunk = upload.Buffer.Length / upload.Total;
+                            stream.Read(upload.Buffer, 0, length);
                         }
-                        o.ItemName = string.Format("{0}{1}{2}", DateTime.Now.Ticks.ToString(), file.Name, file.Extension);
+                        upload.ItemName = string.Format("{0}{1}{2}", DateTime.Now.Ticks.ToString(), file.Name, file.Extension);
 
 
                         item.ImageName.Text = file.Name;
                         UploadingItemContainer.Children.Add(item);
-                        o.UploaderItem = item;
-                        oList.Add(o);
+                        upload.UploaderItem = item;
+                        uploads.Add(upload);
                     }
                 });
                 
@@ -120,28 +119,28 @@ namespace Uploader
         {
             // The button is disabled only when there is something to send; otherwise no upload
             // would ever re-enable it.
-            if (oList.Count > 0)
+            if (uploads.Count > 0)
             {
                 SaveImageButton.Content = "Caricamento in corso..";
                 SaveImageButton.IsEnabled = false;
             }
 
-            foreach (var o in oList)
+            foreach (var upload in uploads)
             {
-                UploadImage(o);
+                UploadImage(upload);
             }
         }
 
 
-        private void UploadImage(Obj o)
+        private void UploadImage(UploadingFile upload)
         {
             var uri = new Uri(string.Format(remoteUploadPage,
-                        o.Total,
-                        o.Current,
-                        Uri.EscapeDataString(o.ItemName)));
+                        upload.Total,
+                        upload.Current,
+                        Uri.EscapeDataString(upload.ItemName)));
             var request = WebRequest.Create(uri) as HttpWebRequest;
             request.Method = "POST";
-            var state = new CallState { Request = request, Item = o };
+            var state = new CallState { Request = request, Item = upload };
 
             request.BeginGetRequestStream(RequestCallBack, state);
         }
@@ -173,25 +172,25 @@ namespace Uploader
             var myItem = state.Item;
             var httpWebRequest = state.Request;
 
-            string ret;
+            string reply;
             try
             {
                 using (var response = httpWebRequest.EndGetResponse(asyncResult) as HttpWebResponse)
                 {
                     Stream st = response.GetResponseStream();
                     using (StreamReader sr = new StreamReader(st))
-                        ret = sr.ReadToEnd();
+                        reply = sr.ReadToEnd();
                 }
             }
             catch (WebException ex)
             {
                 // An error status or a failed network counts as a refused chunk.
-                ret = ex.Message;
+                reply = ex.Message;
             }
 
             // An empty reply accepts the chunk. Any text aborts this file, and the row then shows
             // "errore".
-            if (string.IsNullOrEmpty(ret))
+            if (string.IsNullOrEmpty(reply))
             {
                 // The chunk just sent, read before Current moves on to the next one.
                 int current = myItem.Current;
@@ -225,11 +224,11 @@ namespace Uploader
         /// Once the last file finishes or fails, the list is cleared and Save is restored so a new
         /// batch can start.
         /// </summary>
-        void ResetUploadingImageBar(Obj o)
+        void ResetUploadingImageBar(UploadingFile upload)
         {
             nItems--;
-            oList.Remove(o);
-            o.UploaderItem.ImageName.Text = string.Empty;
+            uploads.Remove(upload);
+            upload.UploaderItem.ImageName.Text = string.Empty;
             if (nItems == 0)
             {
                 UploadingItemContainer.Children.Clear();
@@ -248,27 +247,27 @@ namespace Uploader
         {
 
 
-            string str = System.Windows.Browser.HtmlPage.Document.DocumentUri.AbsoluteUri;
+            string documentUri = System.Windows.Browser.HtmlPage.Document.DocumentUri.AbsoluteUri;
             string page = System.Windows.Browser.HtmlPage.Document.DocumentUri.LocalPath.Replace("/","");
             // A page served at the site root has no name to remove.
-            string Base_Uri = string.IsNullOrEmpty(page) ? str : str.Replace(page, "");
+            string baseUri = string.IsNullOrEmpty(page) ? documentUri : documentUri.Replace(page, "");
 
 
             if (!string.IsNullOrEmpty(System.Windows.Browser.HtmlPage.Document.DocumentUri.Query))
-                Base_Uri = Base_Uri.Replace(System.Windows.Browser.HtmlPage.Document.DocumentUri.Query, "");
+                baseUri = baseUri.Replace(System.Windows.Browser.HtmlPage.Document.DocumentUri.Query, "");
             // The path gives way to "/", so the root keeps the slash that the page names follow.
-            Base_Uri = Base_Uri.Replace(System.Windows.Browser.HtmlPage.Document.DocumentUri.AbsolutePath, "/");
+            baseUri = baseUri.Replace(System.Windows.Browser.HtmlPage.Document.DocumentUri.AbsolutePath, "/");
             if (!string.IsNullOrEmpty(System.Windows.Browser.HtmlPage.Document.DocumentUri.Fragment))
-                Base_Uri = Base_Uri.Replace(System.Windows.Browser.HtmlPage.Document.DocumentUri.Fragment, "");
+                baseUri = baseUri.Replace(System.Windows.Browser.HtmlPage.Document.DocumentUri.Fragment, "");
 
-            return Base_Uri;
+            return baseUri;
         }
     }
     /// <summary>
     /// Upload state of one file: the whole file in Buffer, sent as Total chunks, with Current as
     /// the 1-based index of the next one.
     /// </summary>
-    internal class Obj
+    internal class UploadingFile
     {
         
         public byte[] Buffer { get; set; }
@@ -280,7 +279,7 @@ namespace Uploader
         public string ItemName { get; set; }
         public UploaderItem UploaderItem { get; set; }
 
-        public Obj()
+        public UploadingFile()
         {
             Total = 10;
             Current = 1;
@@ -289,6 +288,6 @@ namespace Uploader
     internal class CallState
     {
         public HttpWebRequest Request { get; set; }
-        public Obj Item { get; set; }
+        public UploadingFile Item { get; set; }
     }
 }

@@ -15,7 +15,7 @@ namespace Uploader
         /// </summary>
         private IEnumerable<FileInfo> Files { get; set; }
         private string remoteUploadPage = "UploadImage.aspx?total={0}&current={1}&filename={2}";
-        List<Obj> oList = new List<Obj>();
+        List<UploadingFile> uploads = new List<UploadingFile>();
         int nItems = 0;
 
         public UploadingChildWindow()
@@ -24,7 +24,7 @@ namespace Uploader
             // The base URI is prepended once. The {0} total, {1} current and {2} filename
             // placeholders are filled on every chunk request.
             remoteUploadPage = string.Format("{0}{1}", Helper.GetBaseUri(), remoteUploadPage);
-            this.Loaded += new RoutedEventHandler(MainPage_Loaded);
+            this.Loaded += new RoutedEventHandler(UploadingChildWindow_Loaded);
         }
 
         public UploadingChildWindow(IEnumerable<FileInfo> files) : this()
@@ -42,14 +42,14 @@ namespace Uploader
             this.DialogResult = false;
         }
 
-        private void MainPage_Loaded(object sender, RoutedEventArgs e)
+        private void UploadingChildWindow_Loaded(object sender, RoutedEventArgs e)
         {
             if (Files != null)
             {
                 this.Dispatcher.BeginInvoke(() =>
                 {
                     UploadingItemContainer.Children.Clear();
-                    oList.Clear();
+                    uploads.Clear();
                     foreach (FileInfo file in Files)
                     {
                         // nItems counts files still uploading. ResetUploadingImageBar decrements
@@ -57,27 +57,27 @@ namespace Uploader
                         nItems++;
                         var item = new UploaderItem();
 
-                        var o = new Obj();
+                        var upload = new UploadingFile();
                         using (var stream = file.OpenRead())
                         {
                             var length = (int)stream.Length;
-                            o.Buffer = new byte[length];
+                            upload.Buffer = new byte[length];
                             // Integer division, e.g. 1005 bytes / 10 = 100 per chunk; the last
                             // chunk takes the 5-byte remainder. Files under 10 bytes give Chunk 0.
-                            o.Chunk = o.Buffer.Length / o.Total;
-                            stream.Read(o.Buffer, 0, length);
+                            upload.Chunk = upload.Buffer.Length / upload.Total;
+                            stream.Read(upload.Buffer, 0, length);
                         }
-                        o.ItemName = string.Format("{0}", file.Name);
+                        upload.ItemName = string.Format("{0}", file.Name);
 
 
                         item.ImageName.Text = file.Name;
                         UploadingItemContainer.Children.Add(item);
-                        o.UploaderItem = item;
-                        oList.Add(o);
+                        upload.UploaderItem = item;
+                        uploads.Add(upload);
 
                         // Each file starts its own chain here, so files upload concurrently while
                         // the chunks of one file go strictly in sequence.
-                        UploadImage(o);
+                        UploadImage(upload);
                     }
                 });
             }
@@ -89,22 +89,22 @@ namespace Uploader
             // share their Current.
             if (nItems > 0)
                 return;
-            foreach (var o in oList)
+            foreach (var upload in uploads)
             {
-                UploadImage(o);
+                UploadImage(upload);
             }
         }
 
 
-        private void UploadImage(Obj o)
+        private void UploadImage(UploadingFile upload)
         {
             var uri = new Uri(string.Format(remoteUploadPage,
-                        o.Total,
-                        o.Current,
-                        Uri.EscapeDataString(o.ItemName)));
+                        upload.Total,
+                        upload.Current,
+                        Uri.EscapeDataString(upload.ItemName)));
             var request = WebRequest.Create(uri) as HttpWebRequest;
             request.Method = "POST";
-            var state = new CallState { Request = request, Item = o };
+            var state = new CallState { Request = request, Item = upload };
 
             request.BeginGetRequestStream(RequestCallBack, state);
         }
@@ -138,26 +138,26 @@ namespace Uploader
             var myItem = state.Item;
             var httpWebRequest = state.Request;
 
-            string ret;
+            string reply;
             try
             {
                 using (var response = httpWebRequest.EndGetResponse(asyncResult) as HttpWebResponse)
                 {
                     Stream st = response.GetResponseStream();
                     using (StreamReader sr = new StreamReader(st))
-                        ret = sr.ReadToEnd();
+                        reply = sr.ReadToEnd();
                 }
             }
             catch (WebException ex)
             {
                 // An error status or a failed network counts as a refused chunk, so the file
                 // still reaches ResetUploadingImageBar.
-                ret = ex.Message;
+                reply = ex.Message;
             }
 
             // An empty reply means the chunk was accepted. Any text stops this file's remaining
             // chunks and marks it as failed.
-            if (string.IsNullOrEmpty(ret))
+            if (string.IsNullOrEmpty(reply))
             {
                 // This callback is not on the UI thread, so controls are changed only through the
                 // Dispatcher, with the chunk just sent read before Current moves on.
@@ -194,11 +194,11 @@ namespace Uploader
         /// Runs on the UI thread exactly once per file, on success or failure. Skipping a call
         /// would leave nItems above zero and the dialog open.
         /// </summary>
-        void ResetUploadingImageBar(Obj o)
+        void ResetUploadingImageBar(UploadingFile upload)
         {
             nItems--;
-            oList.Remove(o);
-            o.UploaderItem.ImageName.Text = string.Empty;
+            uploads.Remove(upload);
+            upload.UploaderItem.ImageName.Text = string.Empty;
             if (nItems == 0)
             {
                 UploadingItemContainer.Children.Clear();
@@ -209,7 +209,7 @@ namespace Uploader
         /// Upload state of one file. Current runs from 1 to Total, and Chunk must be computed after
         /// Total is set.
         /// </summary>
-        internal class Obj
+        internal class UploadingFile
         {
 
             public byte[] Buffer { get; set; }
@@ -221,7 +221,7 @@ namespace Uploader
             public string ItemName { get; set; }
             public UploaderItem UploaderItem { get; set; }
 
-            public Obj()
+            public UploadingFile()
             {
                 // Every file is sent in exactly 10 requests, whatever its size.
                 Total = 10;
@@ -231,7 +231,7 @@ namespace Uploader
         internal class CallState
         {
             public HttpWebRequest Request { get; set; }
-            public Obj Item { get; set; }
+            public UploadingFile Item { get; set; }
         }
     }
 }
