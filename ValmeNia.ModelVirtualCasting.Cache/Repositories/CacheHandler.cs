@@ -60,10 +60,10 @@ namespace ValmeNia.ModelVirtualCasting.Cache.Repositories
             //crea una chiave unica usando keyBase e il valore degli argomenti.
             string key = buildKey(input, keyBase);
 
-            object o = cache.Get(key);
+            object cached = cache.Get(key);
 
             //se la cache è vuota allora esegue il metodo che è stato interceptato
-            if (o == null)
+            if (cached == null)
             {
                 IMethodReturn rv = getNext()(input, getNext);
 
@@ -84,7 +84,7 @@ namespace ValmeNia.ModelVirtualCasting.Cache.Repositories
             else
             {
                 // On a hit the method never runs, and the stored value is returned as its result.
-                return input.CreateMethodReturn(o);
+                return input.CreateMethodReturn(cached);
             }
         }
 
