@@ -37,11 +37,11 @@ namespace ValmeNia.ModelVirtualCasting.Test
         [ClassInitialize()]
         public static void Initialize(TestContext testContext)
         {
-            string methode = "ExceptionLogWriterTest.Initialize";
+            string method = "ExceptionLogWriterTest.Initialize";
             Exception exception = new Exception("This is a test!");
             // Writing one exception before any test runs makes the logger get used and set up at
             // least once, so the property tests below see an active logger.
-            ExceptionLogWriter.Write(methode, exception);
+            ExceptionLogWriter.Write(method, exception);
         }
 
         // Use ClassCleanup to run code after all tests in a class have run
