@@ -15,7 +15,7 @@ namespace ValmeNia.ModelVirtualCasting.Test
     /// (Fake assembly, InterceptionBased).
     /// </summary>
     [TestClass]
-    public class RepositoryJobsTest
+    public class RepositoriesTest
     {
         [TestMethod]
         public void FakeRepositories_GiveTheirSampleData()
@@ -77,7 +77,7 @@ namespace ValmeNia.ModelVirtualCasting.Test
             Assert.IsNull(calls.Nothing(1));
             Assert.IsNull(calls.Nothing(1));
             Assert.AreEqual(3, target.Calls);
-            // 13 + 13*0 and 0 + 13*1 once made the same key
+            // each argument keeps its place in the key: (13, 0) and (0, 1) are two entries
             Assert.AreEqual("13,0", calls.Pair(13, 0));
             Assert.AreEqual("0,1", calls.Pair(0, 1));
         }
@@ -88,9 +88,9 @@ namespace ValmeNia.ModelVirtualCasting.Test
             Assert.IsTrue(ExceptionLogWriter.ExceptionLogEnabled);
             var appender = LogManager.GetRepository().GetAppenders().OfType<MemoryAppender>().Single();
 
-            ExceptionLogWriter.Write("RepositoryJobsTest", new InvalidOperationException("broken"));
+            ExceptionLogWriter.Write("RepositoriesTest", new InvalidOperationException("broken"));
 
-            var logged = appender.GetEvents().Single(e => e.RenderedMessage == "RepositoryJobsTest");
+            var logged = appender.GetEvents().Single(e => e.RenderedMessage == "RepositoriesTest");
             Assert.AreEqual("ExceptionLog", logged.LoggerName);
             Assert.IsInstanceOfType(logged.ExceptionObject, typeof(InvalidOperationException));
         }

@@ -15,11 +15,11 @@ using ValmeNia.ModelVirtualCasting.Web.Tests.Utils;
 namespace ValmeNia.ModelVirtualCasting.Web.Tests.Controllers
 {
     /// <summary>
-    /// The site's pages that the first commit's tests leave out: profiles and their media, news,
+    /// The site's pages that the other controller tests leave out: profiles and their media, news,
     /// and the search's paging and filter string.
     /// </summary>
     [TestClass]
-    public class SiteJobsTest
+    public class SitePagesTest
     {
         static Mock<TRepository> Repository<TRepository, TEntity>(IEnumerable<TEntity> items)
             where TRepository : class, IReadOnlyRepository<TRepository, TEntity>
