@@ -16,12 +16,12 @@ namespace ValmeNia.ModelVirtualCasting.EntityFramework.Test
                 // total, not a per-strategy figure.
                 sw.Start();
                 WriteCandidate(candidateRepo.CreateQuery().DoNotTrack().GetAll());
-                var repo1 = candidateRepo.CreateQuery().DoNotTrack();
+                var untrackedRepo = candidateRepo.CreateQuery().DoNotTrack();
                 ParameterExpression pe = Expression.Parameter(typeof(Candidate), "c");
                 // JobLevel is looked up through its getter on Person, so the lambda c =>
                 // c.JobLevel is built against the Person member and typed for Candidate.
                 MemberExpression me = Expression.Property(pe, typeof(Person).GetMethod("get_JobLevel"));
-                var query = repo1.Include(Expression.Lambda<Func<Candidate, JobLevel>>(me, pe));
+                var query = untrackedRepo.Include(Expression.Lambda<Func<Candidate, JobLevel>>(me, pe));
                 WriteCandidate(query.GetAll());
                 WriteCandidate(candidateRepo.CreateQuery().DoNotTrack().EnableLazyLoading().GetAll());
                 sw.Stop();
