@@ -80,7 +80,7 @@ namespace ValmeNia.ModelVirtualCasting.Fake
         public IQueryable<ObjectModel.ModelDTO> GetRandomModels(int number)
         {
             string imageUrl = "default.png";
-            var ps = List.Select(
+            var models = List.Select(
                 m =>
                 new ModelDTO()
                 {
@@ -90,7 +90,7 @@ namespace ValmeNia.ModelVirtualCasting.Fake
                     NickName = m.NickName,
                 });
             // The query is deferred, so Age uses the date at enumeration time, not at call time.
-            return ps.AsQueryable();
+            return models.AsQueryable();
         }
 
         #endregion

@@ -75,7 +75,7 @@ namespace ValmeNia.ModelVirtualCasting.Fake
         [CacheThis("LastNewsDTO", 300)]
         public List<ObjectModel.NewsDTO> GetLastNewsDTO(int number)
         {
-            var vns = from n in List.OrderByDescending(n => n.NewsDate) 
+            var lastNews = from n in List.OrderByDescending(n => n.NewsDate) 
                       select
                       new NewsDTO()
                       {
@@ -86,7 +86,7 @@ namespace ValmeNia.ModelVirtualCasting.Fake
                           NewsText = n.NewsText,
                           PublicationDate = n.PublicationDate
                       };
-            return vns.Take(number).ToList();
+            return lastNews.Take(number).ToList();
         }
 
         #endregion
